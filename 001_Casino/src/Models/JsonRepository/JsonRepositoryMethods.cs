@@ -1,0 +1,54 @@
+using Casino.Models.Menu;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Web;
+
+namespace Casino.Models.JsonRepository
+{
+    public class JsonRepositoryMethods
+    {
+        private static object lockObj = new object();
+        public static List<T> Read<T>(string XMLReposotry)
+        {
+            string filepath = HttpContext.Current.Server.MapPath(XMLReposotry);
+            string reservationFile;
+            lock (lockObj)
+            {
+                if (File.Exists(filepath))
+                {
+                    reservationFile = File.ReadAllText(filepath);
+                    if (!String.IsNullOrEmpty(reservationFile))
+                        return JsonConvert.DeserializeObject<List<T>>(reservationFile);
+                }
+                else
+                {
+                    File.CreateText(filepath).Dispose();
+
+                }
+            }
+            return new List<T>();
+
+        }
+
+        public static void Update<T>(List<T> list, string XMLReposotry)
+        {
+
+            string filepath = HttpContext.Current.Server.MapPath(XMLReposotry);
+            lock (lockObj)
+            {
+                if (!File.Exists(filepath))
+                {
+                    File.CreateText(filepath).Dispose();
+
+                }
+                File.WriteAllText(filepath, JsonConvert.SerializeObject(list));
+            }
+        }
+    }
+
+    public class query
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Casino.Models.Menu
+{
+    public class MenuItem : BaseDataRowModel
+    {
+    }
+}
