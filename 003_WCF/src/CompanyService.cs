@@ -151,12 +151,12 @@ namespace WCF
 
         public void AddCustomer(Customer customer)
         {
-            db.Account_POST(customer.ID, customer.Name, customer.Description, 0, customer.ContactName, customer.BusinessName, customer.StreetAddress1, customer.StreetAddress2, customer.City, customer.State, customer.Zip, customer.PhoneNumber, customer.FaxNumber);
+            db.Account_POST(customer.ID, customer.Name, customer.Description, 0, customer.ContactName, customer.BusinessName, customer.StreetAddress1, customer.StreetAddress2, customer.City, customer.State, customer.Zip, customer.PhoneNumber, customer.FaxNumber, (int)customer.CustomerAccountType);
         }
 
         public void UpdateCustomer(Customer customer)
         {
-            db.Account_PUT(customer.CustomerAccountID, customer.Name, customer.Description, 0, customer.ContactName, customer.BusinessName, customer.StreetAddress1, customer.StreetAddress2, customer.City, customer.State, customer.Zip, customer.PhoneNumber, customer.FaxNumber);
+            db.Account_PUT(customer.CustomerAccountID, customer.Name, customer.Description, 0, customer.ContactName, customer.BusinessName, customer.StreetAddress1, customer.StreetAddress2, customer.City, customer.State, customer.Zip, customer.PhoneNumber, customer.FaxNumber, (int)customer.CustomerAccountType, customer.IsActive);
         }
 
         public void DeleteCustomer(int id)
@@ -203,7 +203,7 @@ namespace WCF
 
         public List<Order> GetOrders(int? employeeid, int? orderid)
         {
-            List<Order> orders = db.Order_GET(employeeid, orderid).Select(a => new Order()
+            List<Order> orders = db.Order_GET(employeeid, orderid, null, null).Select(a => new Order()
             {
                 AccountID = a.AccountID,
                 EmployeeID = a.EmployeeID,
@@ -234,12 +234,12 @@ namespace WCF
 
         public void UpdateOrderStatus(int orderid, Order.OrderStatus status,string receiptnumber)
         {
-            var order = db.Order_GET(null,orderid ).FirstOrDefault();
+            var order = db.Order_GET(null,orderid, null, null).FirstOrDefault();
             if (order != null)
             {
-                if (status.Equals(Order.OrderStatus.Approved)) 
+                if (status.Equals(Order.OrderStatus.Confirmed)) 
                 {
-                    db.Order_PUT(orderid, (int)Order.OrderStatus.Approved,receiptnumber);
+                    db.Order_PUT(orderid, (int)Order.OrderStatus.Confirmed,receiptnumber);
 
                     foreach (var PName in db.OrderXProduct_GET(order.Id))
                     {

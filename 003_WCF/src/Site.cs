@@ -44,12 +44,12 @@ namespace WCF
 
         public void UpdateUser(User user)
         {
-            db.User_PUT(user.ID, user.Password, user.Description, user.IsActive, user.CurrentBalance, user.Email);
+            db.User_PUT(user.ID, user.Password, user.Description, null, user.IsActive, user.CurrentBalance, user.Email);
         }
 
         public void CreateUser(User user)
         {
-            db.User_POST(user.Name, user.Password, user.RegisteredSiteID, (int)user.CurrentUserRole, user.Description, user.CurrentBalance, user.Email);
+            db.User_POST(user.Name, user.Password, user.RegisteredSiteID, (int)user.CurrentUserRole, user.Description, user.CurrentBalance, user.Email, user.ProfileID);
         }
 
         public List<User> GetUser(Guid? userid, Guid siteid)

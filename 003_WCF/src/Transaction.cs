@@ -37,7 +37,7 @@ namespace WCF
 
         public List<Transaction> GetTransactions(Guid userid, int? transactionid)
         {
-            return db.Transaction_GET(userid, transactionid).Select(a => new Transaction
+            return db.Transaction_GET(userid, transactionid, null, null).Select(a => new Transaction
             {
                 Amount = a.TransactionAmount,
                 CreditCardID = a.CreditCardId,

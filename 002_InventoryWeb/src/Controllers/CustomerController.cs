@@ -38,7 +38,7 @@ namespace Inventory.Web.Controllers
             }
 
             if (!Session.IsEmployer()) {
-                m = m.Where(a => a.CustomerAccountType.Equals(Customer.CustomerType.BUSINESS)).ToList();
+                m = m.Where(a => a.CustomerAccountType.Equals(Customer.CustomerType.Retail)).ToList();
             }
 
             if (!string.IsNullOrEmpty(keyword)) {

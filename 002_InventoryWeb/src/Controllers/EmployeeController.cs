@@ -1,5 +1,4 @@
 using Casino.Models.Common;
-using Inventory.Web.Models.Functionality;
 using System;
 using System.Linq;
 using System.Web;
@@ -27,7 +26,7 @@ namespace Inventory.Web.Controllers
                 Employee e = new Employee();
                 e.RegisteredSiteID = SiteInfo.ID.Value;
                 e.CustomerID = SiteInfo.CustomerID;
-                e.CurrentUserRole = Casino.Models.Common.User.UserRole.EMPLOYEE;
+                e.CurrentUserRole = Casino.Models.Common.User.UserRole.Employee;
                 return View(e);
             }
             

@@ -1,7 +1,6 @@
 using Casino.Models.Common;
 using Inventory.Web.CompanyService;
 using Inventory.Web.Helpers;
-using Inventory.Web.Models.Functionality;
 using Inventory.Web.Models.Views.Inventory;
 using System;
 using System.Collections.Generic;

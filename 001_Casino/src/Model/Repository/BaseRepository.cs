@@ -1971,4 +1971,2684 @@ public int? WinningNumber
 
 	}
 
+	/// <summary>
+	/// Row shape for the price a sales account pays for a product.
+	/// </summary>
+	public class AccountXProduct_GETResult
+	{
+		public AccountXProduct_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+		private int _Id;
+		private int _ProductID;
+		private decimal _UnitPrice;
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+/// <summary>
+/// Gets or sets the Id property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Id", DbType="Int NOT NULL")]
+public int Id
+
+{
+    get
+    {
+        return _Id;
+    }
+    set
+    {
+        if ((_Id != value))
+        {
+            _Id = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the ProductID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ProductID", DbType="Int NOT NULL")]
+public int ProductID
+
+{
+    get
+    {
+        return _ProductID;
+    }
+    set
+    {
+        if ((_ProductID != value))
+        {
+            _ProductID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UnitPrice property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UnitPrice", DbType="Money NOT NULL")]
+public decimal UnitPrice
+
+{
+    get
+    {
+        return _UnitPrice;
+    }
+    set
+    {
+        if ((_UnitPrice != value))
+        {
+            _UnitPrice = value;
+        }
+    }
+}
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Row shape for a customer of the sites.
+	/// </summary>
+	public class Customer_GETResult
+	{
+		public Customer_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+		private Guid _ID;
+		private string _Name;
+		private string _Description;
+		private bool _IsActive;
+		private DateTime _InsertedWhen;
+		private DateTime? _UpdatedWhen;
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+/// <summary>
+/// Gets or sets the ID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ID", DbType="UniqueIdentifier NOT NULL")]
+public Guid ID
+
+{
+    get
+    {
+        return _ID;
+    }
+    set
+    {
+        if ((_ID != value))
+        {
+            _ID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Name property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Name", DbType="VarChar(100)")]
+public string Name
+
+{
+    get
+    {
+        return _Name;
+    }
+    set
+    {
+        if ((_Name != value))
+        {
+            _Name = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Description property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Description", DbType="VarChar(200)")]
+public string Description
+
+{
+    get
+    {
+        return _Description;
+    }
+    set
+    {
+        if ((_Description != value))
+        {
+            _Description = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the IsActive property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_IsActive", DbType="Bit NOT NULL")]
+public bool IsActive
+
+{
+    get
+    {
+        return _IsActive;
+    }
+    set
+    {
+        if ((_IsActive != value))
+        {
+            _IsActive = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the InsertedWhen property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_InsertedWhen", DbType="DateTime NOT NULL")]
+public DateTime InsertedWhen
+
+{
+    get
+    {
+        return _InsertedWhen;
+    }
+    set
+    {
+        if ((_InsertedWhen != value))
+        {
+            _InsertedWhen = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UpdatedWhen property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UpdatedWhen", DbType="DateTime")]
+public DateTime? UpdatedWhen
+
+{
+    get
+    {
+        return _UpdatedWhen;
+    }
+    set
+    {
+        if ((_UpdatedWhen != value))
+        {
+            _UpdatedWhen = value;
+        }
+    }
+}
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Row shape for an employee joined with the user that signs in as that employee.
+	/// </summary>
+	public class Employee_GETResult
+	{
+		public Employee_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+		private int _ID;
+		private Guid _CustomerID;
+		private Guid _UserID;
+		private string _Title;
+		private string _FirstName;
+		private string _LastName;
+		private string _Name;
+		private string _Password;
+		private string _Email;
+		private int _UserRole;
+		private bool _IsActive;
+		private DateTime _InsertedWhen;
+		private DateTime? _UpdatedWhen;
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+/// <summary>
+/// Gets or sets the ID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ID", DbType="Int NOT NULL")]
+public int ID
+
+{
+    get
+    {
+        return _ID;
+    }
+    set
+    {
+        if ((_ID != value))
+        {
+            _ID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the CustomerID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_CustomerID", DbType="UniqueIdentifier NOT NULL")]
+public Guid CustomerID
+
+{
+    get
+    {
+        return _CustomerID;
+    }
+    set
+    {
+        if ((_CustomerID != value))
+        {
+            _CustomerID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UserID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UserID", DbType="UniqueIdentifier NOT NULL")]
+public Guid UserID
+
+{
+    get
+    {
+        return _UserID;
+    }
+    set
+    {
+        if ((_UserID != value))
+        {
+            _UserID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Title property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Title", DbType="VarChar(50)")]
+public string Title
+
+{
+    get
+    {
+        return _Title;
+    }
+    set
+    {
+        if ((_Title != value))
+        {
+            _Title = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the FirstName property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_FirstName", DbType="VarChar(100)")]
+public string FirstName
+
+{
+    get
+    {
+        return _FirstName;
+    }
+    set
+    {
+        if ((_FirstName != value))
+        {
+            _FirstName = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the LastName property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_LastName", DbType="VarChar(100)")]
+public string LastName
+
+{
+    get
+    {
+        return _LastName;
+    }
+    set
+    {
+        if ((_LastName != value))
+        {
+            _LastName = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Name property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Name", DbType="VarChar(100)")]
+public string Name
+
+{
+    get
+    {
+        return _Name;
+    }
+    set
+    {
+        if ((_Name != value))
+        {
+            _Name = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Password property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Password", DbType="VarChar(100)")]
+public string Password
+
+{
+    get
+    {
+        return _Password;
+    }
+    set
+    {
+        if ((_Password != value))
+        {
+            _Password = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Email property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Email", DbType="VarChar(50)")]
+public string Email
+
+{
+    get
+    {
+        return _Email;
+    }
+    set
+    {
+        if ((_Email != value))
+        {
+            _Email = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UserRole property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UserRole", DbType="Int NOT NULL")]
+public int UserRole
+
+{
+    get
+    {
+        return _UserRole;
+    }
+    set
+    {
+        if ((_UserRole != value))
+        {
+            _UserRole = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the IsActive property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_IsActive", DbType="Bit NOT NULL")]
+public bool IsActive
+
+{
+    get
+    {
+        return _IsActive;
+    }
+    set
+    {
+        if ((_IsActive != value))
+        {
+            _IsActive = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the InsertedWhen property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_InsertedWhen", DbType="DateTime NOT NULL")]
+public DateTime InsertedWhen
+
+{
+    get
+    {
+        return _InsertedWhen;
+    }
+    set
+    {
+        if ((_InsertedWhen != value))
+        {
+            _InsertedWhen = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UpdatedWhen property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UpdatedWhen", DbType="DateTime")]
+public DateTime? UpdatedWhen
+
+{
+    get
+    {
+        return _UpdatedWhen;
+    }
+    set
+    {
+        if ((_UpdatedWhen != value))
+        {
+            _UpdatedWhen = value;
+        }
+    }
+}
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Row shape for the stock of a product that an employee holds, joined with the product.
+	/// </summary>
+	public class EmployeeProduct_GETResult
+	{
+		public EmployeeProduct_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+		private int _Id;
+		private int _ProductID;
+		private int _EmployeeID;
+		private int _Quantity;
+		private int _AvailableQuantity;
+		private string _Name;
+		private string _Description;
+		private decimal _UnitPrice;
+		private Guid _CustomerID;
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+/// <summary>
+/// Gets or sets the Id property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Id", DbType="Int NOT NULL")]
+public int Id
+
+{
+    get
+    {
+        return _Id;
+    }
+    set
+    {
+        if ((_Id != value))
+        {
+            _Id = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the ProductID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ProductID", DbType="Int NOT NULL")]
+public int ProductID
+
+{
+    get
+    {
+        return _ProductID;
+    }
+    set
+    {
+        if ((_ProductID != value))
+        {
+            _ProductID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the EmployeeID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_EmployeeID", DbType="Int NOT NULL")]
+public int EmployeeID
+
+{
+    get
+    {
+        return _EmployeeID;
+    }
+    set
+    {
+        if ((_EmployeeID != value))
+        {
+            _EmployeeID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Quantity property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Quantity", DbType="Int NOT NULL")]
+public int Quantity
+
+{
+    get
+    {
+        return _Quantity;
+    }
+    set
+    {
+        if ((_Quantity != value))
+        {
+            _Quantity = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the AvailableQuantity property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_AvailableQuantity", DbType="Int NOT NULL")]
+public int AvailableQuantity
+
+{
+    get
+    {
+        return _AvailableQuantity;
+    }
+    set
+    {
+        if ((_AvailableQuantity != value))
+        {
+            _AvailableQuantity = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Name property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Name", DbType="VarChar(100)")]
+public string Name
+
+{
+    get
+    {
+        return _Name;
+    }
+    set
+    {
+        if ((_Name != value))
+        {
+            _Name = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Description property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Description", DbType="VarChar(200)")]
+public string Description
+
+{
+    get
+    {
+        return _Description;
+    }
+    set
+    {
+        if ((_Description != value))
+        {
+            _Description = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UnitPrice property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UnitPrice", DbType="Money NOT NULL")]
+public decimal UnitPrice
+
+{
+    get
+    {
+        return _UnitPrice;
+    }
+    set
+    {
+        if ((_UnitPrice != value))
+        {
+            _UnitPrice = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the CustomerID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_CustomerID", DbType="UniqueIdentifier NOT NULL")]
+public Guid CustomerID
+
+{
+    get
+    {
+        return _CustomerID;
+    }
+    set
+    {
+        if ((_CustomerID != value))
+        {
+            _CustomerID = value;
+        }
+    }
+}
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Row shape for one status change of an order.
+	/// </summary>
+	public class OrderHistory_GETResult
+	{
+		public OrderHistory_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+		private int _OrderID;
+		private int _Status;
+		private DateTime _CreatedDateTime;
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+/// <summary>
+/// Gets or sets the OrderID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_OrderID", DbType="Int NOT NULL")]
+public int OrderID
+
+{
+    get
+    {
+        return _OrderID;
+    }
+    set
+    {
+        if ((_OrderID != value))
+        {
+            _OrderID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Status property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Status", DbType="Int NOT NULL")]
+public int Status
+
+{
+    get
+    {
+        return _Status;
+    }
+    set
+    {
+        if ((_Status != value))
+        {
+            _Status = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the CreatedDateTime property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_CreatedDateTime", DbType="DateTime NOT NULL")]
+public DateTime CreatedDateTime
+
+{
+    get
+    {
+        return _CreatedDateTime;
+    }
+    set
+    {
+        if ((_CreatedDateTime != value))
+        {
+            _CreatedDateTime = value;
+        }
+    }
+}
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Row shape for one product line of an order, with the product's name.
+	/// </summary>
+	public class OrderXProduct_GETResult
+	{
+		public OrderXProduct_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+		private int _Id;
+		private int _OrderID;
+		private int _ProductID;
+		private string _Name;
+		private int _Quantity;
+		private decimal _UnitPrice;
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+/// <summary>
+/// Gets or sets the Id property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Id", DbType="Int NOT NULL")]
+public int Id
+
+{
+    get
+    {
+        return _Id;
+    }
+    set
+    {
+        if ((_Id != value))
+        {
+            _Id = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the OrderID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_OrderID", DbType="Int NOT NULL")]
+public int OrderID
+
+{
+    get
+    {
+        return _OrderID;
+    }
+    set
+    {
+        if ((_OrderID != value))
+        {
+            _OrderID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the ProductID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ProductID", DbType="Int NOT NULL")]
+public int ProductID
+
+{
+    get
+    {
+        return _ProductID;
+    }
+    set
+    {
+        if ((_ProductID != value))
+        {
+            _ProductID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Name property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Name", DbType="VarChar(100)")]
+public string Name
+
+{
+    get
+    {
+        return _Name;
+    }
+    set
+    {
+        if ((_Name != value))
+        {
+            _Name = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Quantity property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Quantity", DbType="Int NOT NULL")]
+public int Quantity
+
+{
+    get
+    {
+        return _Quantity;
+    }
+    set
+    {
+        if ((_Quantity != value))
+        {
+            _Quantity = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UnitPrice property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UnitPrice", DbType="Money NOT NULL")]
+public decimal UnitPrice
+
+{
+    get
+    {
+        return _UnitPrice;
+    }
+    set
+    {
+        if ((_UnitPrice != value))
+        {
+            _UnitPrice = value;
+        }
+    }
+}
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Row shape for a product of a customer.
+	/// </summary>
+	public class Product_GETResult
+	{
+		public Product_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+		private int _ID;
+		private Guid _CustomerID;
+		private string _Name;
+		private string _Description;
+		private decimal _UnitPrice;
+		private int _Quantity;
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+/// <summary>
+/// Gets or sets the ID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ID", DbType="Int NOT NULL")]
+public int ID
+
+{
+    get
+    {
+        return _ID;
+    }
+    set
+    {
+        if ((_ID != value))
+        {
+            _ID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the CustomerID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_CustomerID", DbType="UniqueIdentifier NOT NULL")]
+public Guid CustomerID
+
+{
+    get
+    {
+        return _CustomerID;
+    }
+    set
+    {
+        if ((_CustomerID != value))
+        {
+            _CustomerID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Name property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Name", DbType="VarChar(100)")]
+public string Name
+
+{
+    get
+    {
+        return _Name;
+    }
+    set
+    {
+        if ((_Name != value))
+        {
+            _Name = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Description property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Description", DbType="VarChar(200)")]
+public string Description
+
+{
+    get
+    {
+        return _Description;
+    }
+    set
+    {
+        if ((_Description != value))
+        {
+            _Description = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UnitPrice property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UnitPrice", DbType="Money NOT NULL")]
+public decimal UnitPrice
+
+{
+    get
+    {
+        return _UnitPrice;
+    }
+    set
+    {
+        if ((_UnitPrice != value))
+        {
+            _UnitPrice = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Quantity property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Quantity", DbType="Int NOT NULL")]
+public int Quantity
+
+{
+    get
+    {
+        return _Quantity;
+    }
+    set
+    {
+        if ((_Quantity != value))
+        {
+            _Quantity = value;
+        }
+    }
+}
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Row shape for a user whose name and password matched on a site.
+	/// </summary>
+	public class Session_GETResult
+	{
+		public Session_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+		private Guid _ID;
+		private string _Name;
+		private string _Password;
+		private string _Description;
+		private int _UserRole;
+		private bool _IsActive;
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+/// <summary>
+/// Gets or sets the ID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ID", DbType="UniqueIdentifier NOT NULL")]
+public Guid ID
+
+{
+    get
+    {
+        return _ID;
+    }
+    set
+    {
+        if ((_ID != value))
+        {
+            _ID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Name property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Name", DbType="VarChar(100)")]
+public string Name
+
+{
+    get
+    {
+        return _Name;
+    }
+    set
+    {
+        if ((_Name != value))
+        {
+            _Name = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Password property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Password", DbType="VarChar(100)")]
+public string Password
+
+{
+    get
+    {
+        return _Password;
+    }
+    set
+    {
+        if ((_Password != value))
+        {
+            _Password = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Description property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Description", DbType="VarChar(100)")]
+public string Description
+
+{
+    get
+    {
+        return _Description;
+    }
+    set
+    {
+        if ((_Description != value))
+        {
+            _Description = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UserRole property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UserRole", DbType="Int NOT NULL")]
+public int UserRole
+
+{
+    get
+    {
+        return _UserRole;
+    }
+    set
+    {
+        if ((_UserRole != value))
+        {
+            _UserRole = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the IsActive property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_IsActive", DbType="Bit NOT NULL")]
+public bool IsActive
+
+{
+    get
+    {
+        return _IsActive;
+    }
+    set
+    {
+        if ((_IsActive != value))
+        {
+            _IsActive = value;
+        }
+    }
+}
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Row shape for a site of a customer.
+	/// </summary>
+	public class Site_GETResult
+	{
+		public Site_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+		private Guid _ID;
+		private Guid _CustomerID;
+		private string _Name;
+		private string _Description;
+		private string _HostingURL;
+		private int _CurrentSiteType;
+		private bool _IsActive;
+		private DateTime _InsertedWhen;
+		private DateTime? _UpdatedWhen;
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+/// <summary>
+/// Gets or sets the ID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ID", DbType="UniqueIdentifier NOT NULL")]
+public Guid ID
+
+{
+    get
+    {
+        return _ID;
+    }
+    set
+    {
+        if ((_ID != value))
+        {
+            _ID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the CustomerID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_CustomerID", DbType="UniqueIdentifier NOT NULL")]
+public Guid CustomerID
+
+{
+    get
+    {
+        return _CustomerID;
+    }
+    set
+    {
+        if ((_CustomerID != value))
+        {
+            _CustomerID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Name property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Name", DbType="VarChar(100)")]
+public string Name
+
+{
+    get
+    {
+        return _Name;
+    }
+    set
+    {
+        if ((_Name != value))
+        {
+            _Name = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Description property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Description", DbType="VarChar(100)")]
+public string Description
+
+{
+    get
+    {
+        return _Description;
+    }
+    set
+    {
+        if ((_Description != value))
+        {
+            _Description = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the HostingURL property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_HostingURL", DbType="VarChar(200)")]
+public string HostingURL
+
+{
+    get
+    {
+        return _HostingURL;
+    }
+    set
+    {
+        if ((_HostingURL != value))
+        {
+            _HostingURL = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the CurrentSiteType property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_CurrentSiteType", DbType="Int NOT NULL")]
+public int CurrentSiteType
+
+{
+    get
+    {
+        return _CurrentSiteType;
+    }
+    set
+    {
+        if ((_CurrentSiteType != value))
+        {
+            _CurrentSiteType = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the IsActive property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_IsActive", DbType="Bit NOT NULL")]
+public bool IsActive
+
+{
+    get
+    {
+        return _IsActive;
+    }
+    set
+    {
+        if ((_IsActive != value))
+        {
+            _IsActive = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the InsertedWhen property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_InsertedWhen", DbType="DateTime NOT NULL")]
+public DateTime InsertedWhen
+
+{
+    get
+    {
+        return _InsertedWhen;
+    }
+    set
+    {
+        if ((_InsertedWhen != value))
+        {
+            _InsertedWhen = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UpdatedWhen property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UpdatedWhen", DbType="DateTime")]
+public DateTime? UpdatedWhen
+
+{
+    get
+    {
+        return _UpdatedWhen;
+    }
+    set
+    {
+        if ((_UpdatedWhen != value))
+        {
+            _UpdatedWhen = value;
+        }
+    }
+}
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Row shape for a stored roulette round. Request and Response hold the bets and wins as JSON.
+	/// </summary>
+	public class Round_GETResult
+	{
+		public Round_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+		private Guid _UserId;
+		private Guid _TableId;
+		private DateTime _RequestTime;
+		private string _Request;
+		private string _Response;
+		private decimal? _MarketPoint;
+		private int? _WinningNumber;
+		private decimal _WinningAmount;
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+/// <summary>
+/// Gets or sets the UserId property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UserId", DbType="UniqueIdentifier NOT NULL")]
+public Guid UserId
+
+{
+    get
+    {
+        return _UserId;
+    }
+    set
+    {
+        if ((_UserId != value))
+        {
+            _UserId = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the TableId property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_TableId", DbType="UniqueIdentifier NOT NULL")]
+public Guid TableId
+
+{
+    get
+    {
+        return _TableId;
+    }
+    set
+    {
+        if ((_TableId != value))
+        {
+            _TableId = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the RequestTime property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_RequestTime", DbType="DateTime NOT NULL")]
+public DateTime RequestTime
+
+{
+    get
+    {
+        return _RequestTime;
+    }
+    set
+    {
+        if ((_RequestTime != value))
+        {
+            _RequestTime = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Request property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Request", DbType="Text")]
+public string Request
+
+{
+    get
+    {
+        return _Request;
+    }
+    set
+    {
+        if ((_Request != value))
+        {
+            _Request = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Response property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Response", DbType="Text")]
+public string Response
+
+{
+    get
+    {
+        return _Response;
+    }
+    set
+    {
+        if ((_Response != value))
+        {
+            _Response = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the MarketPoint property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_MarketPoint", DbType="Money")]
+public decimal? MarketPoint
+
+{
+    get
+    {
+        return _MarketPoint;
+    }
+    set
+    {
+        if ((_MarketPoint != value))
+        {
+            _MarketPoint = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the WinningNumber property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_WinningNumber", DbType="Int")]
+public int? WinningNumber
+
+{
+    get
+    {
+        return _WinningNumber;
+    }
+    set
+    {
+        if ((_WinningNumber != value))
+        {
+            _WinningNumber = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the WinningAmount property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_WinningAmount", DbType="Money NOT NULL")]
+public decimal WinningAmount
+
+{
+    get
+    {
+        return _WinningAmount;
+    }
+    set
+    {
+        if ((_WinningAmount != value))
+        {
+            _WinningAmount = value;
+        }
+    }
+}
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Row shape for a sales account of a customer.
+	/// </summary>
+	public class Account_GETResult
+	{
+		public Account_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+		private int _ID;
+		private Guid _CustomerID;
+		private string _Name;
+		private string _Description;
+		private string _ContactName;
+		private string _BusinessName;
+		private string _StreetAddress1;
+		private string _StreetAddress2;
+		private string _City;
+		private string _State;
+		private string _Zip;
+		private string _PhoneNumber;
+		private string _FaxPhoneNumber;
+		private DateTime _InsertedWhen;
+		private DateTime? _UpdatedWhen;
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+/// <summary>
+/// Gets or sets the ID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ID", DbType="Int NOT NULL")]
+public int ID
+
+{
+    get
+    {
+        return _ID;
+    }
+    set
+    {
+        if ((_ID != value))
+        {
+            _ID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the CustomerID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_CustomerID", DbType="UniqueIdentifier NOT NULL")]
+public Guid CustomerID
+
+{
+    get
+    {
+        return _CustomerID;
+    }
+    set
+    {
+        if ((_CustomerID != value))
+        {
+            _CustomerID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Name property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Name", DbType="VarChar(100)")]
+public string Name
+
+{
+    get
+    {
+        return _Name;
+    }
+    set
+    {
+        if ((_Name != value))
+        {
+            _Name = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Description property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Description", DbType="VarChar(100)")]
+public string Description
+
+{
+    get
+    {
+        return _Description;
+    }
+    set
+    {
+        if ((_Description != value))
+        {
+            _Description = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the ContactName property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ContactName", DbType="VarChar(200)")]
+public string ContactName
+
+{
+    get
+    {
+        return _ContactName;
+    }
+    set
+    {
+        if ((_ContactName != value))
+        {
+            _ContactName = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the BusinessName property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_BusinessName", DbType="VarChar(200)")]
+public string BusinessName
+
+{
+    get
+    {
+        return _BusinessName;
+    }
+    set
+    {
+        if ((_BusinessName != value))
+        {
+            _BusinessName = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the StreetAddress1 property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_StreetAddress1", DbType="VarChar(200)")]
+public string StreetAddress1
+
+{
+    get
+    {
+        return _StreetAddress1;
+    }
+    set
+    {
+        if ((_StreetAddress1 != value))
+        {
+            _StreetAddress1 = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the StreetAddress2 property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_StreetAddress2", DbType="VarChar(200)")]
+public string StreetAddress2
+
+{
+    get
+    {
+        return _StreetAddress2;
+    }
+    set
+    {
+        if ((_StreetAddress2 != value))
+        {
+            _StreetAddress2 = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the City property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_City", DbType="VarChar(100)")]
+public string City
+
+{
+    get
+    {
+        return _City;
+    }
+    set
+    {
+        if ((_City != value))
+        {
+            _City = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the State property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_State", DbType="VarChar(50)")]
+public string State
+
+{
+    get
+    {
+        return _State;
+    }
+    set
+    {
+        if ((_State != value))
+        {
+            _State = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Zip property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Zip", DbType="VarChar(10)")]
+public string Zip
+
+{
+    get
+    {
+        return _Zip;
+    }
+    set
+    {
+        if ((_Zip != value))
+        {
+            _Zip = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the PhoneNumber property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_PhoneNumber", DbType="VarChar(20)")]
+public string PhoneNumber
+
+{
+    get
+    {
+        return _PhoneNumber;
+    }
+    set
+    {
+        if ((_PhoneNumber != value))
+        {
+            _PhoneNumber = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the FaxPhoneNumber property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_FaxPhoneNumber", DbType="VarChar(20)")]
+public string FaxPhoneNumber
+
+{
+    get
+    {
+        return _FaxPhoneNumber;
+    }
+    set
+    {
+        if ((_FaxPhoneNumber != value))
+        {
+            _FaxPhoneNumber = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the InsertedWhen property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_InsertedWhen", DbType="DateTime NOT NULL")]
+public DateTime InsertedWhen
+
+{
+    get
+    {
+        return _InsertedWhen;
+    }
+    set
+    {
+        if ((_InsertedWhen != value))
+        {
+            _InsertedWhen = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UpdatedWhen property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UpdatedWhen", DbType="DateTime")]
+public DateTime? UpdatedWhen
+
+{
+    get
+    {
+        return _UpdatedWhen;
+    }
+    set
+    {
+        if ((_UpdatedWhen != value))
+        {
+            _UpdatedWhen = value;
+        }
+    }
+}
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Row shape for a user of a site.
+	/// </summary>
+	public class User_GETResult
+	{
+		public User_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+		private Guid _ID;
+		private Guid _SiteID;
+		private string _Name;
+		private string _Password;
+		private string _Description;
+		private string _Email;
+		private int _UserRole;
+		private decimal _CurrentBalance;
+		private bool _IsActive;
+		private DateTime _InsertedWhen;
+		private DateTime? _UpdatedWhen;
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+/// <summary>
+/// Gets or sets the ID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ID", DbType="UniqueIdentifier NOT NULL")]
+public Guid ID
+
+{
+    get
+    {
+        return _ID;
+    }
+    set
+    {
+        if ((_ID != value))
+        {
+            _ID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the SiteID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_SiteID", DbType="UniqueIdentifier NOT NULL")]
+public Guid SiteID
+
+{
+    get
+    {
+        return _SiteID;
+    }
+    set
+    {
+        if ((_SiteID != value))
+        {
+            _SiteID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Name property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Name", DbType="VarChar(100)")]
+public string Name
+
+{
+    get
+    {
+        return _Name;
+    }
+    set
+    {
+        if ((_Name != value))
+        {
+            _Name = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Password property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Password", DbType="VarChar(100)")]
+public string Password
+
+{
+    get
+    {
+        return _Password;
+    }
+    set
+    {
+        if ((_Password != value))
+        {
+            _Password = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Description property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Description", DbType="VarChar(100)")]
+public string Description
+
+{
+    get
+    {
+        return _Description;
+    }
+    set
+    {
+        if ((_Description != value))
+        {
+            _Description = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Email property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Email", DbType="VarChar(50)")]
+public string Email
+
+{
+    get
+    {
+        return _Email;
+    }
+    set
+    {
+        if ((_Email != value))
+        {
+            _Email = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UserRole property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UserRole", DbType="Int NOT NULL")]
+public int UserRole
+
+{
+    get
+    {
+        return _UserRole;
+    }
+    set
+    {
+        if ((_UserRole != value))
+        {
+            _UserRole = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the CurrentBalance property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_CurrentBalance", DbType="Decimal(18,0) NOT NULL")]
+public decimal CurrentBalance
+
+{
+    get
+    {
+        return _CurrentBalance;
+    }
+    set
+    {
+        if ((_CurrentBalance != value))
+        {
+            _CurrentBalance = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the IsActive property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_IsActive", DbType="Bit NOT NULL")]
+public bool IsActive
+
+{
+    get
+    {
+        return _IsActive;
+    }
+    set
+    {
+        if ((_IsActive != value))
+        {
+            _IsActive = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the InsertedWhen property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_InsertedWhen", DbType="DateTime NOT NULL")]
+public DateTime InsertedWhen
+
+{
+    get
+    {
+        return _InsertedWhen;
+    }
+    set
+    {
+        if ((_InsertedWhen != value))
+        {
+            _InsertedWhen = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UpdatedWhen property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UpdatedWhen", DbType="DateTime")]
+public DateTime? UpdatedWhen
+
+{
+    get
+    {
+        return _UpdatedWhen;
+    }
+    set
+    {
+        if ((_UpdatedWhen != value))
+        {
+            _UpdatedWhen = value;
+        }
+    }
+}
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Company_GETResult
+	{
+		public Company_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class CreditCard_GETResult
+	{
+		public CreditCard_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Report_OrderXProject_AccountResult
+	{
+		public Report_OrderXProject_AccountResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Report_OrderXProject_AccountProductResult
+	{
+		public Report_OrderXProject_AccountProductResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Report_OrderXProject_EmployeeResult
+	{
+		public Report_OrderXProject_EmployeeResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Report_OrderXProject_EmployeeProductResult
+	{
+		public Report_OrderXProject_EmployeeProductResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Report_OrderXProject_ProductResult
+	{
+		public Report_OrderXProject_ProductResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Report_OrderXProject_ProductCustomerResult
+	{
+		public Report_OrderXProject_ProductCustomerResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Account_PUTResult
+	{
+		public Account_PUTResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Address_GETResult
+	{
+		public Address_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Profile_GETResult
+	{
+		public Profile_GETResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Session_GET_FACEBOOKResult
+	{
+		public Session_GET_FACEBOOKResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Report__Transaction_EmployeeXCustomerXProductResult
+	{
+		public Report__Transaction_EmployeeXCustomerXProductResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Report__Transaction_EmployeeXProductResult
+	{
+		public Report__Transaction_EmployeeXProductResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Report__Transaction_EmployeeXProduct_AvailableDaysResult
+	{
+		public Report__Transaction_EmployeeXProduct_AvailableDaysResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class Profile_POSTResult
+	{
+		public Profile_POSTResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class User_POSTResult
+	{
+		public User_POSTResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
+	/// <summary>
+	/// Result shape of a routine whose columns no caller reads yet.
+	/// </summary>
+	public class User_POST_FACEBOOKResult
+	{
+		public User_POST_FACEBOOKResult()
+		{			
+
+			
+		}
+		// fields
+
+
+
+
+
+			
+		// properties
+
+		#region Properties
+		
+
+		#endregion
+
+	}
+
 }

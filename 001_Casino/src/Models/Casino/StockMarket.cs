@@ -36,9 +36,9 @@ namespace Casino.Models.Casino
 
                 DateTime dateMark = new DateTime(convertedDateTime.Year, convertedDateTime.Month, convertedDateTime.Day);
 
-                // Matches on day of year alone, so a holiday date from another year also closes
-                // the market on that day.
-                if (this.Holidays.Where(a => a.Holiday.DayOfYear == convertedDateTime.DayOfYear).Count() > 0)
+                // Matches the whole date, so a holiday closes the market on that day of its own
+                // year only.
+                if (this.Holidays.Where(a => a.Holiday.Date == dateMark).Count() > 0)
                 {
                 }
                 else if (this.TradingDays.Where(a => a.Day == convertedDateTime.DayOfWeek).Count() > 0)

@@ -29,8 +29,8 @@ namespace Casino.Models.Menu
         public List<Product> ProductSettings { get; set; }
 
         /// <summary>
-        /// Converts the time to the business's zone before checking holidays and hours, so a date
-        /// is read as local to the business.
+        /// Converts the time to the business's zone before checking holidays, so a date is read as
+        /// local to the business; each business hour converts the given time to its own zone.
         /// </summary>
         public bool IsOpen(DateTime datetime)
         {
@@ -45,7 +45,7 @@ namespace Casino.Models.Menu
 
             // Open when any listed business hour contains the time. An empty list means always
             // closed.
-            return this.BusinessHours.Where(a => a.IsBusinessHour(convertedDateTime)).Count() > 0;
+            return this.BusinessHours.Where(a => a.IsBusinessHour(datetime)).Count() > 0;
         }
 
         public enum Type

@@ -73,7 +73,7 @@ namespace Casino.Models.Menu
             {
                 skipCheck = skipCheck.AddDays(1);
             }
-            return DateTime.Now.CompareTo(openHourCheck) > 0 && DateTime.Now.CompareTo(skipCheck) < 0;
+            return requestedTime.CompareTo(openHourCheck) > 0 && requestedTime.CompareTo(skipCheck) < 0;
         }
 
 

@@ -1,0 +1,47 @@
+// Stand-in for System.Web.Optimization (not served): the members that BundleConfig and
+// Global.asax call. A bundle keeps its virtual path and the files it includes; nothing is
+// minified or served, since the site's views use no bundle.
+using System.Collections.Generic;
+
+namespace System.Web.Optimization
+{
+    public class Bundle
+    {
+        public Bundle(string virtualPath)
+        {
+            Path = virtualPath;
+            Files = new List<string>();
+        }
+
+        public string Path { get; private set; }
+
+        public List<string> Files { get; private set; }
+
+        public Bundle Include(params string[] virtualPaths)
+        {
+            Files.AddRange(virtualPaths);
+            return this;
+        }
+    }
+
+    public class ScriptBundle : Bundle
+    {
+        public ScriptBundle(string virtualPath) : base(virtualPath) { }
+    }
+
+    public class StyleBundle : Bundle
+    {
+        public StyleBundle(string virtualPath) : base(virtualPath) { }
+    }
+
+    public class BundleCollection : List<Bundle>
+    {
+    }
+
+    public static class BundleTable
+    {
+        private static readonly BundleCollection bundles = new BundleCollection();
+
+        public static BundleCollection Bundles { get { return bundles; } }
+    }
+}
