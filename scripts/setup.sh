@@ -3,7 +3,7 @@
 # the solution. Sourced by the other scripts.
 set -euo pipefail
 cd "$(dirname "${BASH_SOURCE[0]}")/.."
-packages="mono-complete tzdata"
+packages="mono-complete tzdata postgresql"
 missing=""
 for p in $packages; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
 if [ -n "$missing" ]; then
@@ -11,3 +11,9 @@ if [ -n "$missing" ]; then
   DEBIAN_FRONTEND=noninteractive apt-get install -y $missing
 fi
 dotnet build BackEnd.sln -nologo -v quiet
+
+# Waits until something listens on localhost:$1 (at most a minute).
+wait_port() {
+  for _ in $(seq 120); do (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null && return 0; sleep 0.5; done
+  echo "nothing listens on port $1" >&2; return 1
+}

@@ -98,6 +98,12 @@ namespace WCF
             db.ProductHistory_POST(product.ProductID, employeeID, product.Quantity);
         }
 
+        public void ClearEmployeeInventory(int employeeID)
+        {
+            foreach (var item in db.EmployeeProduct_GET(null, employeeID))
+                db.EmployeeProduct_DEL(item.Id);
+        }
+
         public List<EmployeeProduct> GetEmployeeInventory(int? employeeid, int? productid)
         {
             return db.EmployeeProduct_GET(productid, employeeid).Select(a => new EmployeeProduct()
@@ -116,8 +122,9 @@ namespace WCF
 
         public List<ProductHistory> GetEmployeeProductHistory(int productId, int? employeeID)
         {
-            return db.EmployeeProduct_GET(productId, employeeID).Select(a => new ProductHistory()
+            return db.ProductHistory_GET(productId, employeeID).Select(a => new ProductHistory()
             {
+                DateTime = a.DateTime,
                 ProductID = a.ProductID,
                 Quantity = a.Quantity,
                 EmployeeID = a.EmployeeID,
@@ -145,7 +152,9 @@ namespace WCF
                  StreetAddress2 = a.StreetAddress2,
                  Zip = a.Zip,
                  PhoneNumber = a.PhoneNumber,
-                 FaxNumber = a.FaxPhoneNumber
+                 FaxNumber = a.FaxPhoneNumber,
+                 IsActive = a.IsActive,
+                 CustomerAccountType = (Customer.CustomerType)a.AccountType
              }).ToList();
         }
 
@@ -201,9 +210,9 @@ namespace WCF
             return orderid;
         }
 
-        public List<Order> GetOrders(int? employeeid, int? orderid)
+        public List<Order> GetOrders(int? employeeid, int? orderid, DateTime mindate, DateTime maxdate)
         {
-            List<Order> orders = db.Order_GET(employeeid, orderid, null, null).Select(a => new Order()
+            List<Order> orders = db.Order_GET(employeeid, orderid, mindate, maxdate).Select(a => new Order()
             {
                 AccountID = a.AccountID,
                 EmployeeID = a.EmployeeID,
@@ -232,7 +241,7 @@ namespace WCF
             return products;
         }
 
-        public void UpdateOrderStatus(int orderid, Order.OrderStatus status,string receiptnumber)
+        public void UpdateOrderStatus(int orderid, Order.OrderStatus status,string receiptnumber, Guid customerSiteID)
         {
             var order = db.Order_GET(null,orderid, null, null).FirstOrDefault();
             if (order != null)

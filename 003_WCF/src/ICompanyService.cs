@@ -31,6 +31,9 @@ namespace WCF
         void AssignProduct(Product product, int employeeID);
 
         [OperationContract]
+        void ClearEmployeeInventory(int employeeID);
+
+        [OperationContract]
         List<EmployeeProduct> GetEmployeeInventory(int? employeeid, int? productid);
 
         [OperationContract]
@@ -58,13 +61,13 @@ namespace WCF
         int UpdateOrderProducts(List<Product> products, int orderid);
 
         [OperationContract]
-        List<Order> GetOrders(int? employeeid, int? orderid);
+        List<Order> GetOrders(int? employeeid, int? orderid, DateTime mindate, DateTime maxdate);
 
         [OperationContract]
         List<OrderProduct> GetOrderProducts(int orderid);
 
         [OperationContract]
-        void UpdateOrderStatus(int orderid, Order.OrderStatus status, string receiptnumber);
+        void UpdateOrderStatus(int orderid, Order.OrderStatus status, string receiptnumber, Guid customerSiteID);
 
         [OperationContract]
         List<Order> GetOrderHistory(int orderid);

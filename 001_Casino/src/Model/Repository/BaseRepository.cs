@@ -3636,6 +3636,8 @@ public decimal WinningAmount
 		private string _Zip;
 		private string _PhoneNumber;
 		private string _FaxPhoneNumber;
+		private bool _IsActive;
+		private int _AccountType;
 		private DateTime _InsertedWhen;
 		private DateTime? _UpdatedWhen;
 
@@ -3891,6 +3893,44 @@ public string FaxPhoneNumber
         if ((_FaxPhoneNumber != value))
         {
             _FaxPhoneNumber = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the IsActive property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_IsActive", DbType="Bit NOT NULL")]
+public bool IsActive
+
+{
+    get
+    {
+        return _IsActive;
+    }
+    set
+    {
+        if ((_IsActive != value))
+        {
+            _IsActive = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the AccountType property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_AccountType", DbType="Int NOT NULL")]
+public int AccountType
+
+{
+    get
+    {
+        return _AccountType;
+    }
+    set
+    {
+        if ((_AccountType != value))
+        {
+            _AccountType = value;
         }
     }
 }

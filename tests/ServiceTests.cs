@@ -1,0 +1,234 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Casino.Models.Common;
+using WCF;
+using Xunit;
+
+namespace Tests
+{
+    public class CustomerServiceTests
+    {
+        [Fact]
+        public void CustomersAreAddedReadUpdatedAndDeleted()
+        {
+            var client = Backend.Customers();
+            string name = Backend.Unique("customer");
+            client.AddCustomer(new Customer { Name = name, Description = "made by a test" });
+
+            Customer added = client.GetCustomers().Single(c => c.Name == name);
+            Assert.True(added.IsActive);
+            added.Description = "changed";
+            added.IsActive = false;
+            client.UpdateCustomer(added);
+
+            Customer read = client.GetCustomer(added.ID);
+            Assert.Equal("changed", read.Description);
+            Assert.False(read.IsActive);
+
+            client.DeleteCustomer(added.ID.Value);
+            Assert.Null(client.GetCustomer(added.ID));
+        }
+
+        [Fact]
+        public void SitesOfACustomerAreAddedReadUpdatedAndDeleted()
+        {
+            var client = Backend.Customers();
+            Guid customer = Guid.NewGuid();
+            client.AddSite(new Site { Name = "shop", HostingURL = "http://shop", CurrentSiteType = Site.SiteType.MenuWebSite, CustomerID = customer });
+
+            Site site = client.GetSites(customer).Single();
+            Assert.Equal(Site.SiteType.MenuWebSite, site.CurrentSiteType);
+            site.Name = "renamed";
+            site.CurrentSiteType = Site.SiteType.InventoryWebSite;
+            client.UpdateSite(site);
+
+            Site read = client.GetSite(site.ID.Value);
+            Assert.Equal("renamed", read.Name);
+            Assert.Equal(Site.SiteType.InventoryWebSite, read.CurrentSiteType);
+            Assert.Equal(customer, read.CustomerID);
+
+            client.DeleteSite(site.ID.Value);
+            Assert.Empty(client.GetSites(customer));
+        }
+    }
+
+    public class SiteServiceTests
+    {
+        [Fact]
+        public void UsersAreCreatedSignInAndAreUpdated()
+        {
+            var client = Backend.Sites();
+            string name = Backend.Unique("user");
+            client.CreateUser(new User { Name = name, Password = "pw", RegisteredSiteID = Backend.SeededSite, CurrentUserRole = User.UserRole.Employee, Email = "a@b.c" });
+
+            User user = client.Login(name, "pw", Backend.SeededSite);
+            Assert.Equal(User.UserRole.Employee, user.CurrentUserRole);
+            Assert.Null(client.Login(name, "wrong", Backend.SeededSite));
+            Assert.NotNull(client.LoginWithUserRole(name, "pw", Backend.SeededSite, User.UserRole.Employee));
+            Assert.Null(client.LoginWithUserRole(name, "pw", Backend.SeededSite, User.UserRole.Employer));
+
+            User read = client.GetUser(user.ID, Backend.SeededSite).Single();
+            Assert.Equal("a@b.c", read.Email);
+            read.Password = "new";
+            read.CurrentBalance = 12;
+            client.UpdateUser(read);
+
+            Assert.Null(client.Login(name, "pw", Backend.SeededSite));
+            Assert.Equal(12, client.GetUser(user.ID, Backend.SeededSite).Single().CurrentBalance);
+            Assert.Contains(client.GetUser(null, Backend.SeededSite), u => u.Name == "admin" && u.CurrentUserRole == User.UserRole.Employer);
+        }
+    }
+
+    public class TransactionServiceTests
+    {
+        [Fact]
+        public void TransactionsAreAddedUpdatedAndRead()
+        {
+            var service = Backend.Channel<ITransactionService>("TransactionService");
+            Guid user = Guid.NewGuid();
+            service.AddTransaction(new Transaction { UserID = user, Amount = 50, CreditCardID = 7, CurrentTransactionType = Transaction.TransactionType.Withdrawal });
+
+            Transaction added = service.GetTransactions(user, null).Single();
+            Assert.Equal(50, added.Amount);
+            Assert.Equal(Transaction.TransactionType.Withdrawal, added.CurrentTransactionType);
+            Assert.Equal(Transaction.TransactionStatus.Created, added.CurrentTransactionStatus);
+
+            added.CurrentTransactionStatus = Transaction.TransactionStatus.Approved;
+            service.UpdateTransaction(added);
+            Assert.Equal(Transaction.TransactionStatus.Approved, service.GetTransactions(user, added.TransactionID).Single().CurrentTransactionStatus);
+        }
+    }
+
+    public class CompanyServiceTests
+    {
+        readonly Inventory.Web.CompanyService.CompanyServiceClient client = Backend.Company();
+        readonly Guid company = Guid.NewGuid();
+
+        int NewEmployee()
+        {
+            var user = Backend.Sites();
+            string name = Backend.Unique("employee");
+            user.CreateUser(new User { Name = name, Password = "pw", RegisteredSiteID = Backend.SeededSite, CurrentUserRole = User.UserRole.Employee });
+            Guid userId = user.Login(name, "pw", Backend.SeededSite).ID.Value;
+            client.AddEmployee(new Employee { CustomerID = company, UserID = userId, FirstName = "Ann", LastName = "Lee", Title = "Seller" });
+            return client.GetEmployee(company, null).Single(e => e.UserID == userId).EmployeeID.Value;
+        }
+
+        Product NewProduct(int quantity)
+        {
+            string name = Backend.Unique("product");
+            client.AddProduct(new Product { Name = name, UnitPrice = 10, Quantity = quantity, CustomerID = company });
+            return client.GetProduct(company, null, null).Single(p => p.Name == name);
+        }
+
+        int NewAccount(Customer.CustomerType type)
+        {
+            string name = Backend.Unique("account");
+            client.AddCustomer(new Customer { ID = company, Name = name, BusinessName = "Shop", CustomerAccountType = type });
+            return client.GetCustomers(company, null).Single(c => c.Name == name).CustomerAccountID.Value;
+        }
+
+        [Fact]
+        public void EmployeesAreAddedReadAndUpdated()
+        {
+            int id = NewEmployee();
+            Employee employee = client.GetEmployee(company, id).Single();
+            Assert.Equal("Ann", employee.FirstName);
+            Assert.Equal(User.UserRole.Employee, employee.CurrentUserRole);
+
+            employee.Title = "Manager";
+            client.UpdateEmployee(employee);
+            Assert.Equal("Manager", client.GetEmployee(company, id).Single().Title);
+        }
+
+        [Fact]
+        public void ProductsCarryTheAccountPriceWhereOneIsSet()
+        {
+            Product product = NewProduct(5);
+            int account = NewAccount(Customer.CustomerType.Retail);
+            Assert.Null(client.GetProduct(company, product.ProductID, account).Single().SaleAccountPrice);
+
+            product.SaleAccountPrice = 8;
+            client.SetCustomerPrice(product, account);
+            product.SaleAccountPrice = 7;
+            client.SetCustomerPrice(product, account);
+
+            Product priced = client.GetProduct(company, product.ProductID, account).Single();
+            Assert.Equal(7, priced.SaleAccountPrice);
+            Assert.Equal(10, priced.UnitPrice);
+
+            product.Quantity = 9;
+            client.UpdateProduct(product);
+            Assert.Equal(9, client.GetProduct(company, product.ProductID, null).Single().Quantity);
+        }
+
+        [Fact]
+        public void AssignedProductsAddUpInTheInventoryAndHistory()
+        {
+            int employee = NewEmployee();
+            Product product = NewProduct(100);
+            product.Quantity = 3;
+            client.AssignProduct(product, employee);
+            product.Quantity = 4;
+            client.AssignProduct(product, employee);
+
+            EmployeeProduct stock = client.GetEmployeeInventory(employee, null).Single();
+            Assert.Equal(7, stock.Quantity);
+            Assert.Equal(product.Name, stock.Name);
+            Assert.Equal(new[] { 3, 4 }, client.GetEmployeeProductHistory(product.ProductID.Value, employee).Select(h => h.Quantity));
+
+            client.ClearEmployeeInventory(employee);
+            Assert.Empty(client.GetEmployeeInventory(employee, null));
+        }
+
+        [Fact]
+        public void CustomerAccountsKeepTheirTypeAndActiveFlag()
+        {
+            int id = NewAccount(Customer.CustomerType.Distributor);
+            Customer account = client.GetCustomers(company, id).Single();
+            Assert.True(account.IsActive);
+            Assert.Equal(Customer.CustomerType.Distributor, account.CustomerAccountType);
+            Assert.Equal("Shop", account.BusinessName);
+
+            account.IsActive = false;
+            account.ContactName = "Bo";
+            client.UpdateCustomer(account);
+            Customer read = client.GetCustomers(company, id).Single();
+            Assert.False(read.IsActive);
+            Assert.Equal("Bo", read.ContactName);
+
+            client.DeleteCustomer(id);
+            Assert.Empty(client.GetCustomers(company, id));
+        }
+
+        [Fact]
+        public void OrdersAreCreatedChangedFoundByDateAndApprovalDeductsStock()
+        {
+            int employee = NewEmployee();
+            int account = NewAccount(Customer.CustomerType.Retail);
+            Product product = NewProduct(100);
+            product.Quantity = 10;
+            client.AssignProduct(product, employee);
+
+            int order = client.CreateOrder(new[] { new Product { ProductID = product.ProductID, Quantity = 1, UnitPrice = 10 } }, employee, account);
+            client.UpdateOrderProducts(new[] { new Product { ProductID = product.ProductID, Quantity = 4, UnitPrice = 9 } }, order);
+            OrderProduct line = client.GetOrderProducts(order).Single();
+            Assert.Equal(4, line.Quantity);
+            Assert.Equal(product.Name, line.Name);
+
+            Assert.Equal(order, client.GetOrders(employee, null, DateTime.Now.AddHours(-1), DateTime.Now.AddHours(1)).Single().OrderID);
+            Assert.Empty(client.GetOrders(employee, null, DateTime.Now.AddDays(-3), DateTime.Now.AddDays(-2)));
+
+            client.UpdateOrderStatus(order, Order.OrderStatus.Confirmed, "R-1", Backend.SeededSite);
+            Order approved = client.GetOrders(null, order, DateTime.Now.AddHours(-1), DateTime.Now.AddHours(1)).Single();
+            Assert.Equal(Order.OrderStatus.Confirmed, approved.Status);
+            Assert.Equal("R-1", approved.ReceiptNumber);
+            Assert.Equal(6, client.GetEmployeeInventory(employee, product.ProductID).Single().Quantity);
+
+            client.UpdateOrderStatus(order, Order.OrderStatus.Delivered, null, Backend.SeededSite);
+            Assert.Equal("Created,Confirmed,Delivered", string.Join(",", client.GetOrderHistory(order).Select(h => h.Status)));
+            Assert.Equal("R-1", client.GetOrders(null, order, DateTime.Now.AddHours(-1), DateTime.Now.AddHours(1)).Single().ReceiptNumber);
+        }
+    }
+}
