@@ -102,37 +102,20 @@ namespace Tests
 
     public class CompanyServiceTests
     {
-        readonly Inventory.Web.CompanyService.CompanyServiceClient client = Backend.Company();
-        readonly Guid company = Guid.NewGuid();
+        readonly TestCompany data = new TestCompany();
+        readonly Inventory.Web.CompanyService.CompanyServiceClient client;
+        readonly Guid company;
 
-        int NewEmployee()
+        public CompanyServiceTests()
         {
-            var user = Backend.Sites();
-            string name = Backend.Unique("employee");
-            user.CreateUser(new User { Name = name, Password = "pw", RegisteredSiteID = Backend.SeededSite, CurrentUserRole = User.UserRole.Employee });
-            Guid userId = user.Login(name, "pw", Backend.SeededSite).ID.Value;
-            client.AddEmployee(new Employee { CustomerID = company, UserID = userId, FirstName = "Ann", LastName = "Lee", Title = "Seller" });
-            return client.GetEmployee(company, null).Single(e => e.UserID == userId).EmployeeID.Value;
-        }
-
-        Product NewProduct(int quantity)
-        {
-            string name = Backend.Unique("product");
-            client.AddProduct(new Product { Name = name, UnitPrice = 10, Quantity = quantity, CustomerID = company });
-            return client.GetProduct(company, null, null).Single(p => p.Name == name);
-        }
-
-        int NewAccount(Customer.CustomerType type)
-        {
-            string name = Backend.Unique("account");
-            client.AddCustomer(new Customer { ID = company, Name = name, BusinessName = "Shop", CustomerAccountType = type });
-            return client.GetCustomers(company, null).Single(c => c.Name == name).CustomerAccountID.Value;
+            client = data.Client;
+            company = data.Company;
         }
 
         [Fact]
         public void EmployeesAreAddedReadAndUpdated()
         {
-            int id = NewEmployee();
+            int id = data.NewEmployee();
             Employee employee = client.GetEmployee(company, id).Single();
             Assert.Equal("Ann", employee.FirstName);
             Assert.Equal(User.UserRole.Employee, employee.CurrentUserRole);
@@ -145,8 +128,8 @@ namespace Tests
         [Fact]
         public void ProductsCarryTheAccountPriceWhereOneIsSet()
         {
-            Product product = NewProduct(5);
-            int account = NewAccount(Customer.CustomerType.Retail);
+            Product product = data.NewProduct(5);
+            int account = data.NewAccount(Customer.CustomerType.Retail);
             Assert.Null(client.GetProduct(company, product.ProductID, account).Single().SaleAccountPrice);
 
             product.SaleAccountPrice = 8;
@@ -166,8 +149,8 @@ namespace Tests
         [Fact]
         public void AssignedProductsAddUpInTheInventoryAndHistory()
         {
-            int employee = NewEmployee();
-            Product product = NewProduct(100);
+            int employee = data.NewEmployee();
+            Product product = data.NewProduct(100);
             product.Quantity = 3;
             client.AssignProduct(product, employee);
             product.Quantity = 4;
@@ -185,7 +168,7 @@ namespace Tests
         [Fact]
         public void CustomerAccountsKeepTheirTypeAndActiveFlag()
         {
-            int id = NewAccount(Customer.CustomerType.Distributor);
+            int id = data.NewAccount(Customer.CustomerType.Distributor);
             Customer account = client.GetCustomers(company, id).Single();
             Assert.True(account.IsActive);
             Assert.Equal(Customer.CustomerType.Distributor, account.CustomerAccountType);
@@ -205,9 +188,9 @@ namespace Tests
         [Fact]
         public void OrdersAreCreatedChangedFoundByDateAndApprovalDeductsStock()
         {
-            int employee = NewEmployee();
-            int account = NewAccount(Customer.CustomerType.Retail);
-            Product product = NewProduct(100);
+            int employee = data.NewEmployee();
+            int account = data.NewAccount(Customer.CustomerType.Retail);
+            Product product = data.NewProduct(100);
             product.Quantity = 10;
             client.AssignProduct(product, employee);
 

@@ -15,7 +15,7 @@ namespace WCF
             // Mono loads this section on the first serialization, and two first calls at once
             // collide ("Item has already been added"); loading it here first avoids that.
             ConfigurationManager.GetSection("system.runtime.serialization");
-            foreach (Type service in new[] { typeof(CasinoService), typeof(CompanyService), typeof(CustomerService), typeof(SiteService), typeof(TransactionService) })
+            foreach (Type service in new[] { typeof(CasinoService), typeof(CompanyService), typeof(CustomerService), typeof(SiteService), typeof(TransactionService), typeof(ReportService) })
             {
                 new ServiceHost(service).Open();
                 Console.WriteLine("{0} open", service.Name);

@@ -4276,7 +4276,7 @@ public DateTime? UpdatedWhen
 	}
 
 	/// <summary>
-	/// Result shape of a routine whose columns no caller reads yet.
+	/// Report row: one product line of an order, with the product's name.
 	/// </summary>
 	public class Report_OrderXProject_AccountResult
 	{
@@ -4287,6 +4287,14 @@ public DateTime? UpdatedWhen
 		}
 		// fields
 
+		private int _Id;
+		private int _OrderID;
+		private int _ProductID;
+		private string _Name;
+		private int _Quantity;
+		private decimal _UnitPrice;
+		private int _AccountID;
+		private int _EmployeeID;
 
 
 
@@ -4296,6 +4304,158 @@ public DateTime? UpdatedWhen
 
 		#region Properties
 		
+/// <summary>
+/// Gets or sets the Id property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Id", DbType="Int NOT NULL")]
+public int Id
+
+{
+    get
+    {
+        return _Id;
+    }
+    set
+    {
+        if ((_Id != value))
+        {
+            _Id = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the OrderID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_OrderID", DbType="Int NOT NULL")]
+public int OrderID
+
+{
+    get
+    {
+        return _OrderID;
+    }
+    set
+    {
+        if ((_OrderID != value))
+        {
+            _OrderID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the ProductID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ProductID", DbType="Int NOT NULL")]
+public int ProductID
+
+{
+    get
+    {
+        return _ProductID;
+    }
+    set
+    {
+        if ((_ProductID != value))
+        {
+            _ProductID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Name property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Name", DbType="VarChar(100)")]
+public string Name
+
+{
+    get
+    {
+        return _Name;
+    }
+    set
+    {
+        if ((_Name != value))
+        {
+            _Name = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Quantity property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Quantity", DbType="Int NOT NULL")]
+public int Quantity
+
+{
+    get
+    {
+        return _Quantity;
+    }
+    set
+    {
+        if ((_Quantity != value))
+        {
+            _Quantity = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UnitPrice property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UnitPrice", DbType="Money NOT NULL")]
+public decimal UnitPrice
+
+{
+    get
+    {
+        return _UnitPrice;
+    }
+    set
+    {
+        if ((_UnitPrice != value))
+        {
+            _UnitPrice = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the AccountID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_AccountID", DbType="Int NOT NULL")]
+public int AccountID
+
+{
+    get
+    {
+        return _AccountID;
+    }
+    set
+    {
+        if ((_AccountID != value))
+        {
+            _AccountID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the EmployeeID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_EmployeeID", DbType="Int NOT NULL")]
+public int EmployeeID
+
+{
+    get
+    {
+        return _EmployeeID;
+    }
+    set
+    {
+        if ((_EmployeeID != value))
+        {
+            _EmployeeID = value;
+        }
+    }
+}
 
 		#endregion
 
@@ -4328,7 +4488,7 @@ public DateTime? UpdatedWhen
 	}
 
 	/// <summary>
-	/// Result shape of a routine whose columns no caller reads yet.
+	/// Report row: one product line of an order, with the product's name.
 	/// </summary>
 	public class Report_OrderXProject_EmployeeResult
 	{
@@ -4339,6 +4499,14 @@ public DateTime? UpdatedWhen
 		}
 		// fields
 
+		private int _Id;
+		private int _OrderID;
+		private int _ProductID;
+		private string _Name;
+		private int _Quantity;
+		private decimal _UnitPrice;
+		private int _AccountID;
+		private int _EmployeeID;
 
 
 
@@ -4348,6 +4516,158 @@ public DateTime? UpdatedWhen
 
 		#region Properties
 		
+/// <summary>
+/// Gets or sets the Id property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Id", DbType="Int NOT NULL")]
+public int Id
+
+{
+    get
+    {
+        return _Id;
+    }
+    set
+    {
+        if ((_Id != value))
+        {
+            _Id = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the OrderID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_OrderID", DbType="Int NOT NULL")]
+public int OrderID
+
+{
+    get
+    {
+        return _OrderID;
+    }
+    set
+    {
+        if ((_OrderID != value))
+        {
+            _OrderID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the ProductID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ProductID", DbType="Int NOT NULL")]
+public int ProductID
+
+{
+    get
+    {
+        return _ProductID;
+    }
+    set
+    {
+        if ((_ProductID != value))
+        {
+            _ProductID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Name property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Name", DbType="VarChar(100)")]
+public string Name
+
+{
+    get
+    {
+        return _Name;
+    }
+    set
+    {
+        if ((_Name != value))
+        {
+            _Name = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Quantity property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Quantity", DbType="Int NOT NULL")]
+public int Quantity
+
+{
+    get
+    {
+        return _Quantity;
+    }
+    set
+    {
+        if ((_Quantity != value))
+        {
+            _Quantity = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UnitPrice property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UnitPrice", DbType="Money NOT NULL")]
+public decimal UnitPrice
+
+{
+    get
+    {
+        return _UnitPrice;
+    }
+    set
+    {
+        if ((_UnitPrice != value))
+        {
+            _UnitPrice = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the AccountID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_AccountID", DbType="Int NOT NULL")]
+public int AccountID
+
+{
+    get
+    {
+        return _AccountID;
+    }
+    set
+    {
+        if ((_AccountID != value))
+        {
+            _AccountID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the EmployeeID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_EmployeeID", DbType="Int NOT NULL")]
+public int EmployeeID
+
+{
+    get
+    {
+        return _EmployeeID;
+    }
+    set
+    {
+        if ((_EmployeeID != value))
+        {
+            _EmployeeID = value;
+        }
+    }
+}
 
 		#endregion
 
@@ -4380,7 +4700,7 @@ public DateTime? UpdatedWhen
 	}
 
 	/// <summary>
-	/// Result shape of a routine whose columns no caller reads yet.
+	/// Report row: one product line of an order, with the product's name.
 	/// </summary>
 	public class Report_OrderXProject_ProductResult
 	{
@@ -4391,6 +4711,14 @@ public DateTime? UpdatedWhen
 		}
 		// fields
 
+		private int _Id;
+		private int _OrderID;
+		private int _ProductID;
+		private string _Name;
+		private int _Quantity;
+		private decimal _UnitPrice;
+		private int _AccountID;
+		private int _EmployeeID;
 
 
 
@@ -4400,6 +4728,158 @@ public DateTime? UpdatedWhen
 
 		#region Properties
 		
+/// <summary>
+/// Gets or sets the Id property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Id", DbType="Int NOT NULL")]
+public int Id
+
+{
+    get
+    {
+        return _Id;
+    }
+    set
+    {
+        if ((_Id != value))
+        {
+            _Id = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the OrderID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_OrderID", DbType="Int NOT NULL")]
+public int OrderID
+
+{
+    get
+    {
+        return _OrderID;
+    }
+    set
+    {
+        if ((_OrderID != value))
+        {
+            _OrderID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the ProductID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ProductID", DbType="Int NOT NULL")]
+public int ProductID
+
+{
+    get
+    {
+        return _ProductID;
+    }
+    set
+    {
+        if ((_ProductID != value))
+        {
+            _ProductID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Name property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Name", DbType="VarChar(100)")]
+public string Name
+
+{
+    get
+    {
+        return _Name;
+    }
+    set
+    {
+        if ((_Name != value))
+        {
+            _Name = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Quantity property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Quantity", DbType="Int NOT NULL")]
+public int Quantity
+
+{
+    get
+    {
+        return _Quantity;
+    }
+    set
+    {
+        if ((_Quantity != value))
+        {
+            _Quantity = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UnitPrice property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UnitPrice", DbType="Money NOT NULL")]
+public decimal UnitPrice
+
+{
+    get
+    {
+        return _UnitPrice;
+    }
+    set
+    {
+        if ((_UnitPrice != value))
+        {
+            _UnitPrice = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the AccountID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_AccountID", DbType="Int NOT NULL")]
+public int AccountID
+
+{
+    get
+    {
+        return _AccountID;
+    }
+    set
+    {
+        if ((_AccountID != value))
+        {
+            _AccountID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the EmployeeID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_EmployeeID", DbType="Int NOT NULL")]
+public int EmployeeID
+
+{
+    get
+    {
+        return _EmployeeID;
+    }
+    set
+    {
+        if ((_EmployeeID != value))
+        {
+            _EmployeeID = value;
+        }
+    }
+}
 
 		#endregion
 
@@ -4536,7 +5016,7 @@ public DateTime? UpdatedWhen
 	}
 
 	/// <summary>
-	/// Result shape of a routine whose columns no caller reads yet.
+	/// Report row: one product line of an order at the time the order was made.
 	/// </summary>
 	public class Report__Transaction_EmployeeXCustomerXProductResult
 	{
@@ -4547,6 +5027,14 @@ public DateTime? UpdatedWhen
 		}
 		// fields
 
+		private DateTime _DateTime;
+		private int _EmployeeID;
+		private int _AccountID;
+		private int _OrderID;
+		private int _ProductID;
+		private int _Quantity;
+		private decimal _UnitPrice;
+		private int _Status;
 
 
 
@@ -4556,13 +5044,165 @@ public DateTime? UpdatedWhen
 
 		#region Properties
 		
+/// <summary>
+/// Gets or sets the DateTime property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_DateTime", DbType="DateTime NOT NULL")]
+public DateTime DateTime
+
+{
+    get
+    {
+        return _DateTime;
+    }
+    set
+    {
+        if ((_DateTime != value))
+        {
+            _DateTime = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the EmployeeID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_EmployeeID", DbType="Int NOT NULL")]
+public int EmployeeID
+
+{
+    get
+    {
+        return _EmployeeID;
+    }
+    set
+    {
+        if ((_EmployeeID != value))
+        {
+            _EmployeeID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the AccountID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_AccountID", DbType="Int NOT NULL")]
+public int AccountID
+
+{
+    get
+    {
+        return _AccountID;
+    }
+    set
+    {
+        if ((_AccountID != value))
+        {
+            _AccountID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the OrderID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_OrderID", DbType="Int NOT NULL")]
+public int OrderID
+
+{
+    get
+    {
+        return _OrderID;
+    }
+    set
+    {
+        if ((_OrderID != value))
+        {
+            _OrderID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the ProductID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ProductID", DbType="Int NOT NULL")]
+public int ProductID
+
+{
+    get
+    {
+        return _ProductID;
+    }
+    set
+    {
+        if ((_ProductID != value))
+        {
+            _ProductID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Quantity property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Quantity", DbType="Int NOT NULL")]
+public int Quantity
+
+{
+    get
+    {
+        return _Quantity;
+    }
+    set
+    {
+        if ((_Quantity != value))
+        {
+            _Quantity = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UnitPrice property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UnitPrice", DbType="Money NOT NULL")]
+public decimal UnitPrice
+
+{
+    get
+    {
+        return _UnitPrice;
+    }
+    set
+    {
+        if ((_UnitPrice != value))
+        {
+            _UnitPrice = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Status property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Status", DbType="Int NOT NULL")]
+public int Status
+
+{
+    get
+    {
+        return _Status;
+    }
+    set
+    {
+        if ((_Status != value))
+        {
+            _Status = value;
+        }
+    }
+}
 
 		#endregion
 
 	}
 
 	/// <summary>
-	/// Result shape of a routine whose columns no caller reads yet.
+	/// Report row: one product line of an order at the time the order was made.
 	/// </summary>
 	public class Report__Transaction_EmployeeXProductResult
 	{
@@ -4573,6 +5213,14 @@ public DateTime? UpdatedWhen
 		}
 		// fields
 
+		private DateTime _DateTime;
+		private int _EmployeeID;
+		private int _AccountID;
+		private int _OrderID;
+		private int _ProductID;
+		private int _Quantity;
+		private decimal _UnitPrice;
+		private int _Status;
 
 
 
@@ -4582,13 +5230,165 @@ public DateTime? UpdatedWhen
 
 		#region Properties
 		
+/// <summary>
+/// Gets or sets the DateTime property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_DateTime", DbType="DateTime NOT NULL")]
+public DateTime DateTime
+
+{
+    get
+    {
+        return _DateTime;
+    }
+    set
+    {
+        if ((_DateTime != value))
+        {
+            _DateTime = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the EmployeeID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_EmployeeID", DbType="Int NOT NULL")]
+public int EmployeeID
+
+{
+    get
+    {
+        return _EmployeeID;
+    }
+    set
+    {
+        if ((_EmployeeID != value))
+        {
+            _EmployeeID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the AccountID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_AccountID", DbType="Int NOT NULL")]
+public int AccountID
+
+{
+    get
+    {
+        return _AccountID;
+    }
+    set
+    {
+        if ((_AccountID != value))
+        {
+            _AccountID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the OrderID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_OrderID", DbType="Int NOT NULL")]
+public int OrderID
+
+{
+    get
+    {
+        return _OrderID;
+    }
+    set
+    {
+        if ((_OrderID != value))
+        {
+            _OrderID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the ProductID property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_ProductID", DbType="Int NOT NULL")]
+public int ProductID
+
+{
+    get
+    {
+        return _ProductID;
+    }
+    set
+    {
+        if ((_ProductID != value))
+        {
+            _ProductID = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Quantity property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Quantity", DbType="Int NOT NULL")]
+public int Quantity
+
+{
+    get
+    {
+        return _Quantity;
+    }
+    set
+    {
+        if ((_Quantity != value))
+        {
+            _Quantity = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the UnitPrice property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_UnitPrice", DbType="Money NOT NULL")]
+public decimal UnitPrice
+
+{
+    get
+    {
+        return _UnitPrice;
+    }
+    set
+    {
+        if ((_UnitPrice != value))
+        {
+            _UnitPrice = value;
+        }
+    }
+}
+/// <summary>
+/// Gets or sets the Status property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Status", DbType="Int NOT NULL")]
+public int Status
+
+{
+    get
+    {
+        return _Status;
+    }
+    set
+    {
+        if ((_Status != value))
+        {
+            _Status = value;
+        }
+    }
+}
 
 		#endregion
 
 	}
 
 	/// <summary>
-	/// Result shape of a routine whose columns no caller reads yet.
+	/// A day on which orders were made.
 	/// </summary>
 	public class Report__Transaction_EmployeeXProduct_AvailableDaysResult
 	{
@@ -4599,6 +5399,7 @@ public DateTime? UpdatedWhen
 		}
 		// fields
 
+		private DateTime _Day;
 
 
 
@@ -4608,6 +5409,25 @@ public DateTime? UpdatedWhen
 
 		#region Properties
 		
+/// <summary>
+/// Gets or sets the Day property.
+/// </summary>
+[global::System.Data.Linq.Mapping.Column(Storage="_Day", DbType="Date NOT NULL")]
+public DateTime Day
+
+{
+    get
+    {
+        return _Day;
+    }
+    set
+    {
+        if ((_Day != value))
+        {
+            _Day = value;
+        }
+    }
+}
 
 		#endregion
 

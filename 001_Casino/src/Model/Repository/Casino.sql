@@ -327,3 +327,55 @@ RETURNS SETOF dbo.OrderHistory LANGUAGE sql AS $$
 CREATE OR REPLACE FUNCTION dbo.OrderHistory_POST(p_orderid int, p_status int)
 RETURNS void LANGUAGE sql AS $$
     INSERT INTO dbo.OrderHistory (OrderID, Status) VALUES (p_orderid, p_status) $$;
+
+-- Reports: a report row is one product line of an order; filters are the non-null arguments and
+-- the window on the order's time.
+
+CREATE OR REPLACE FUNCTION dbo.Report_OrderLines(p_mindate timestamp, p_maxdate timestamp, p_employeeid int, p_accountid int,
+    p_productid int, p_customerid uuid)
+RETURNS TABLE(Id int, OrderID int, ProductID int, Name varchar, Quantity int, UnitPrice numeric, AccountID int,
+    EmployeeID int, DateTime timestamp, Status int)
+LANGUAGE sql AS $$
+    SELECT x.Id, x.OrderID, x.ProductID, p.Name, x.Quantity, x.UnitPrice, o.AccountID, o.EmployeeID, o.InsertedTime, o.Status
+    FROM dbo.OrderXProduct x JOIN dbo.Orders o ON o.Id = x.OrderID LEFT JOIN dbo.Product p ON p.ID = x.ProductID
+    WHERE (p_mindate IS NULL OR o.InsertedTime >= p_mindate) AND (p_maxdate IS NULL OR o.InsertedTime <= p_maxdate)
+      AND (p_employeeid IS NULL OR o.EmployeeID = p_employeeid) AND (p_accountid IS NULL OR o.AccountID = p_accountid)
+      AND (p_productid IS NULL OR x.ProductID = p_productid) AND (p_customerid IS NULL OR p.CustomerID = p_customerid)
+    ORDER BY x.Id $$;
+
+CREATE OR REPLACE FUNCTION dbo.Report_OrderXProject_Product(p_mindate timestamp, p_maxdate timestamp, p_productid int, p_customerid uuid)
+RETURNS TABLE(Id int, OrderID int, ProductID int, Name varchar, Quantity int, UnitPrice numeric, AccountID int, EmployeeID int)
+LANGUAGE sql AS $$
+    SELECT r.Id, r.OrderID, r.ProductID, r.Name, r.Quantity, r.UnitPrice, r.AccountID, r.EmployeeID
+    FROM dbo.Report_OrderLines(p_mindate, p_maxdate, NULL, NULL, p_productid, p_customerid) r $$;
+
+CREATE OR REPLACE FUNCTION dbo.Report_OrderXProject_Account(p_mindate timestamp, p_maxdate timestamp, p_accountid int, p_customerid uuid)
+RETURNS TABLE(Id int, OrderID int, ProductID int, Name varchar, Quantity int, UnitPrice numeric, AccountID int, EmployeeID int)
+LANGUAGE sql AS $$
+    SELECT r.Id, r.OrderID, r.ProductID, r.Name, r.Quantity, r.UnitPrice, r.AccountID, r.EmployeeID
+    FROM dbo.Report_OrderLines(p_mindate, p_maxdate, NULL, p_accountid, NULL, p_customerid) r $$;
+
+CREATE OR REPLACE FUNCTION dbo.Report_OrderXProject_Employee(p_mindate timestamp, p_maxdate timestamp, p_employeeid int, p_customerid uuid)
+RETURNS TABLE(Id int, OrderID int, ProductID int, Name varchar, Quantity int, UnitPrice numeric, AccountID int, EmployeeID int)
+LANGUAGE sql AS $$
+    SELECT r.Id, r.OrderID, r.ProductID, r.Name, r.Quantity, r.UnitPrice, r.AccountID, r.EmployeeID
+    FROM dbo.Report_OrderLines(p_mindate, p_maxdate, p_employeeid, NULL, NULL, p_customerid) r $$;
+
+CREATE OR REPLACE FUNCTION dbo.Report__Transaction_EmployeeXCustomerXProduct(p_employeeid int, p_customerid int, p_productid int,
+    p_startdate timestamp, p_enddate timestamp)
+RETURNS TABLE(DateTime timestamp, EmployeeID int, AccountID int, OrderID int, ProductID int, Quantity int, UnitPrice numeric, Status int)
+LANGUAGE sql AS $$
+    SELECT r.DateTime, r.EmployeeID, r.AccountID, r.OrderID, r.ProductID, r.Quantity, r.UnitPrice, r.Status
+    FROM dbo.Report_OrderLines(p_startdate, p_enddate, p_employeeid, p_customerid, p_productid, NULL) r $$;
+
+CREATE OR REPLACE FUNCTION dbo.Report__Transaction_EmployeeXProduct(p_employeeid int, p_productid int, p_startdate timestamp,
+    p_enddate timestamp)
+RETURNS TABLE(DateTime timestamp, EmployeeID int, AccountID int, OrderID int, ProductID int, Quantity int, UnitPrice numeric, Status int)
+LANGUAGE sql AS $$
+    SELECT r.DateTime, r.EmployeeID, r.AccountID, r.OrderID, r.ProductID, r.Quantity, r.UnitPrice, r.Status
+    FROM dbo.Report_OrderLines(p_startdate, p_enddate, p_employeeid, NULL, p_productid, NULL) r $$;
+
+CREATE OR REPLACE FUNCTION dbo.Report__Transaction_EmployeeXProduct_AvailableDays(p_recentdays int)
+RETURNS TABLE(Day date) LANGUAGE sql AS $$
+    SELECT DISTINCT r.DateTime::date
+    FROM dbo.Report_OrderLines(current_date - p_recentdays, NULL, NULL, NULL, NULL, NULL) r ORDER BY 1 $$;
