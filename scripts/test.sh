@@ -1,16 +1,17 @@
 #!/usr/bin/env bash
-# The test command: installs and builds what is missing, sets up the database, starts the back end
-# where it is not running yet, then runs the xunit tests under Mono.
+# The test command: installs and builds what is missing, starts the back end with its database
+# and a quotes file of the tests' own, then runs the xunit tests under Mono.
 set -euo pipefail
 source "$(dirname "${BASH_SOURCE[0]}")/setup.sh"
-source scripts/db.sh
-pids=""
-trap '[ -z "$pids" ] || kill $pids 2>/dev/null' EXIT
-if ! (exec 3<>/dev/tcp/127.0.0.1/8733) 2>/dev/null; then
-  (cd 003_WCF/src/bin/Debug/net48 && exec mono WCF.exe) > /tmp/backend.log 2>&1 &
-  pids="$pids $!"
-  wait_port 8733
-fi
+export QUOTES_FILE=$(mktemp)
+setsid bash scripts/start-backend.sh > /tmp/backend.log 2>&1 &
+backend=$!
+trap 'kill -- -$backend 2>/dev/null' EXIT
+wait_log() {
+  for _ in $(seq 240); do grep -q "$2" "$1" && return 0; sleep 0.5; done
+  cat "$1" >&2; return 1
+}
+wait_log /tmp/backend.log "ReportService open"
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 mono "$runner" tests/bin/Debug/net48/Tests.dll | tee /tmp/xunit.out
 # The plain closing line: N passed, N failed.

@@ -379,3 +379,176 @@ CREATE OR REPLACE FUNCTION dbo.Report__Transaction_EmployeeXProduct_AvailableDay
 RETURNS TABLE(Day date) LANGUAGE sql AS $$
     SELECT DISTINCT r.DateTime::date
     FROM dbo.Report_OrderLines(current_date - p_recentdays, NULL, NULL, NULL, NULL, NULL) r ORDER BY 1 $$;
+
+-- Casino: roulette tables, stock markets with their trading days, holidays and indexes, the
+-- prices fetched from the quote feeds, and rounds.
+
+CREATE TABLE IF NOT EXISTS dbo.RoulletteTable (
+    ID uuid PRIMARY KEY DEFAULT gen_random_uuid(),
+    Name varchar(100), Description varchar(200), SecurityVerificationCode varchar(100),
+    IsActive boolean NOT NULL DEFAULT true,
+    TimeToFitch int NOT NULL, TimeToShowWinner int NOT NULL, TimeToSpin int NOT NULL, TimeToBet int NOT NULL,
+    TableOffSet int NOT NULL, NumbersOnTable int NOT NULL,
+    MaxBet numeric(18,0), MinBet numeric(18,0) NOT NULL DEFAULT 0, WinningNumber int,
+    InsertedWhen timestamp NOT NULL DEFAULT now(), UpdatedWhen timestamp);
+
+CREATE TABLE IF NOT EXISTS dbo.StockMarket (
+    ID serial PRIMARY KEY,
+    Name varchar(100), Description varchar(200), SelectedTimeZoneID varchar(100) NOT NULL,
+    InsertedWhen timestamp NOT NULL DEFAULT now(), UpdatedWhen timestamp);
+
+CREATE TABLE IF NOT EXISTS dbo.StockMarketTradingDay (
+    Id serial PRIMARY KEY,
+    StockMarketID int NOT NULL, Day int NOT NULL, OpenTime timestamp NOT NULL, CloseTime timestamp NOT NULL);
+
+CREATE TABLE IF NOT EXISTS dbo.StockMarketHoliday (
+    Id serial PRIMARY KEY,
+    StockMarketID int NOT NULL, Holiday date NOT NULL);
+
+CREATE TABLE IF NOT EXISTS dbo.StockMarketIndex (
+    Id serial PRIMARY KEY,
+    Name varchar(100), Description varchar(100), IndexSymbol varchar(100),
+    MarketInterval int NOT NULL, StockMarketID int NOT NULL, DataSource int NOT NULL,
+    InsertedWhen timestamp NOT NULL DEFAULT now(), UpdatedWhen timestamp);
+
+CREATE TABLE IF NOT EXISTS dbo.TableXMarketIndex (
+    Id serial PRIMARY KEY,
+    StockMarketIndexId int NOT NULL, RoulletteTableID uuid NOT NULL);
+
+CREATE TABLE IF NOT EXISTS dbo.ApiResult (
+    Id serial PRIMARY KEY,
+    StockMarketIndexId int NOT NULL, RequestTime timestamp NOT NULL, APIResult text NOT NULL,
+    DataSource int NOT NULL, StockMarketIndexPoint numeric);
+
+CREATE TABLE IF NOT EXISTS dbo.Round (
+    Id serial PRIMARY KEY,
+    UserId uuid NOT NULL, TableId uuid NOT NULL, RequestTime timestamp NOT NULL,
+    Request text, Response text, TableOffSet int, MarketPoint numeric,
+    WinningNumber int, OriginalWinningNumber int, WinningAmount numeric NOT NULL DEFAULT 0,
+    BettingAmount numeric NOT NULL DEFAULT 0);
+
+CREATE OR REPLACE FUNCTION dbo.RoulletteTable_GET(p_roullettetableid uuid)
+RETURNS SETOF dbo.RoulletteTable LANGUAGE sql AS $$
+    SELECT * FROM dbo.RoulletteTable t WHERE p_roullettetableid IS NULL OR t.ID = p_roullettetableid $$;
+
+CREATE OR REPLACE FUNCTION dbo.RoulletteTable_POST(p_name text, p_description text, p_securityverificationcode text,
+    p_isactive boolean, p_timetofitch int, p_timetoshowwinner int, p_timetospin int, p_tableoffset int, p_numbersontable int,
+    p_timetobet int, p_maxbet numeric, p_minbet numeric)
+RETURNS void LANGUAGE sql AS $$
+    INSERT INTO dbo.RoulletteTable (Name, Description, SecurityVerificationCode, IsActive, TimeToFitch, TimeToShowWinner,
+        TimeToSpin, TableOffSet, NumbersOnTable, TimeToBet, MaxBet, MinBet)
+    VALUES (p_name, p_description, p_securityverificationcode, p_isactive, p_timetofitch, p_timetoshowwinner, p_timetospin,
+        p_tableoffset, p_numbersontable, p_timetobet, p_maxbet, p_minbet) $$;
+
+CREATE OR REPLACE FUNCTION dbo.RoulletteTable_PUT(p_roullettetableid uuid, p_name text, p_description text, p_isactive boolean,
+    p_securityverificationcode text, p_timetofitch int, p_timetoshowwinner int, p_timetospin int, p_tableoffset int,
+    p_numberoftable int, p_timetobet int, p_maxbet numeric, p_minbet numeric, p_winningnumber int)
+RETURNS void LANGUAGE sql AS $$
+    UPDATE dbo.RoulletteTable t SET Name = p_name, Description = p_description, IsActive = p_isactive,
+        SecurityVerificationCode = p_securityverificationcode, TimeToFitch = p_timetofitch,
+        TimeToShowWinner = p_timetoshowwinner, TimeToSpin = p_timetospin, TableOffSet = p_tableoffset,
+        NumbersOnTable = p_numberoftable, TimeToBet = p_timetobet, MaxBet = p_maxbet, MinBet = p_minbet,
+        WinningNumber = p_winningnumber, UpdatedWhen = now()
+    WHERE t.ID = p_roullettetableid $$;
+
+CREATE OR REPLACE FUNCTION dbo.TableXMarketIndex_GET(p_stockmarketindexid int, p_roullettetableid uuid)
+RETURNS TABLE(Id int, InsertedWhen timestamp, UpdatedWhen timestamp, MarketInterval int, IndexSymbol varchar,
+    StockMarketID int, DataSource int, StockMarketIndexId int, RoulletteTableID uuid)
+LANGUAGE sql AS $$
+    SELECT x.Id, i.InsertedWhen, i.UpdatedWhen, i.MarketInterval, i.IndexSymbol, i.StockMarketID, i.DataSource,
+        x.StockMarketIndexId, x.RoulletteTableID
+    FROM dbo.TableXMarketIndex x JOIN dbo.StockMarketIndex i ON i.Id = x.StockMarketIndexId
+    WHERE (p_stockmarketindexid IS NULL OR x.StockMarketIndexId = p_stockmarketindexid)
+      AND (p_roullettetableid IS NULL OR x.RoulletteTableID = p_roullettetableid) $$;
+
+CREATE OR REPLACE FUNCTION dbo.TableXMarketIndex_POST(p_stockmarketindexid int, p_roullettetableid uuid)
+RETURNS void LANGUAGE sql AS $$
+    INSERT INTO dbo.TableXMarketIndex (StockMarketIndexId, RoulletteTableID) VALUES (p_stockmarketindexid, p_roullettetableid) $$;
+
+CREATE OR REPLACE FUNCTION dbo.TableXMarketIndex_DEL(p_id int, p_tableid uuid)
+RETURNS void LANGUAGE sql AS $$
+    DELETE FROM dbo.TableXMarketIndex x
+    WHERE (p_id IS NULL OR x.Id = p_id) AND (p_tableid IS NULL OR x.RoulletteTableID = p_tableid) $$;
+
+CREATE OR REPLACE FUNCTION dbo.StockMarket_GET(p_stockmarketid int)
+RETURNS SETOF dbo.StockMarket LANGUAGE sql AS $$
+    SELECT * FROM dbo.StockMarket m WHERE p_stockmarketid IS NULL OR m.ID = p_stockmarketid $$;
+
+CREATE OR REPLACE FUNCTION dbo.StockMarket_POST(p_name text, p_description text, p_selectedtimezoneid text)
+RETURNS void LANGUAGE sql AS $$
+    INSERT INTO dbo.StockMarket (Name, Description, SelectedTimeZoneID) VALUES (p_name, p_description, p_selectedtimezoneid) $$;
+
+CREATE OR REPLACE FUNCTION dbo.StockMarket_PUT(p_stockmarketid int, p_name text, p_description text, p_selectedtimezoneid text)
+RETURNS void LANGUAGE sql AS $$
+    UPDATE dbo.StockMarket m SET Name = p_name, Description = p_description, SelectedTimeZoneID = p_selectedtimezoneid,
+        UpdatedWhen = now()
+    WHERE m.ID = p_stockmarketid $$;
+
+CREATE OR REPLACE FUNCTION dbo.StockMarketTradingDay_GET(p_stockmarketid int)
+RETURNS SETOF dbo.StockMarketTradingDay LANGUAGE sql AS $$
+    SELECT * FROM dbo.StockMarketTradingDay d WHERE p_stockmarketid IS NULL OR d.StockMarketID = p_stockmarketid $$;
+
+CREATE OR REPLACE FUNCTION dbo.StockMarketTradingDay_POST(p_stockmarketid int, p_day int, p_opentime timestamp, p_closetime timestamp)
+RETURNS void LANGUAGE sql AS $$
+    INSERT INTO dbo.StockMarketTradingDay (StockMarketID, Day, OpenTime, CloseTime)
+    VALUES (p_stockmarketid, p_day, p_opentime, p_closetime) $$;
+
+CREATE OR REPLACE FUNCTION dbo.StockMarketTradingDay_DEL(p_stockmarketid int, p_stockmarkettradingdayid int)
+RETURNS void LANGUAGE sql AS $$
+    DELETE FROM dbo.StockMarketTradingDay d
+    WHERE d.StockMarketID = p_stockmarketid AND (p_stockmarkettradingdayid IS NULL OR d.Id = p_stockmarkettradingdayid) $$;
+
+CREATE OR REPLACE FUNCTION dbo.StockMarketHoliday_GET(p_stockmarketid int)
+RETURNS SETOF dbo.StockMarketHoliday LANGUAGE sql AS $$
+    SELECT * FROM dbo.StockMarketHoliday h WHERE p_stockmarketid IS NULL OR h.StockMarketID = p_stockmarketid $$;
+
+CREATE OR REPLACE FUNCTION dbo.StockMarketHoliday_POST(p_stockmarketid int, p_holiday date)
+RETURNS void LANGUAGE sql AS $$
+    INSERT INTO dbo.StockMarketHoliday (StockMarketID, Holiday) VALUES (p_stockmarketid, p_holiday) $$;
+
+CREATE OR REPLACE FUNCTION dbo.StockMarketHoliday_DEL(p_id int)
+RETURNS void LANGUAGE sql AS $$
+    DELETE FROM dbo.StockMarketHoliday h WHERE h.Id = p_id $$;
+
+CREATE OR REPLACE FUNCTION dbo.StockMarketIndex_GET(p_stockmarketindexid int)
+RETURNS SETOF dbo.StockMarketIndex LANGUAGE sql AS $$
+    SELECT * FROM dbo.StockMarketIndex i WHERE p_stockmarketindexid IS NULL OR i.Id = p_stockmarketindexid $$;
+
+CREATE OR REPLACE FUNCTION dbo.StockMarketIndex_POST(p_name text, p_description text, p_indexsymbol text, p_marketinterval int,
+    p_stockmarketid int, p_datasource int)
+RETURNS void LANGUAGE sql AS $$
+    INSERT INTO dbo.StockMarketIndex (Name, Description, IndexSymbol, MarketInterval, StockMarketID, DataSource)
+    VALUES (p_name, p_description, p_indexsymbol, p_marketinterval, p_stockmarketid, p_datasource) $$;
+
+CREATE OR REPLACE FUNCTION dbo.StockMarketIndex_DEL(p_id int)
+RETURNS void LANGUAGE sql AS $$
+    DELETE FROM dbo.StockMarketIndex i WHERE i.Id = p_id $$;
+
+CREATE OR REPLACE FUNCTION dbo.ApiResult_Search(p_marketindexid int, p_requesttime_min timestamp, p_requesttime_max timestamp)
+RETURNS SETOF dbo.ApiResult LANGUAGE sql AS $$
+    SELECT * FROM dbo.ApiResult a
+    WHERE a.StockMarketIndexId = p_marketindexid
+      AND (p_requesttime_min IS NULL OR a.RequestTime >= p_requesttime_min)
+      AND (p_requesttime_max IS NULL OR a.RequestTime < p_requesttime_max)
+    ORDER BY a.Id $$;
+
+CREATE OR REPLACE FUNCTION dbo.ApiResult_POST(p_marketindexid int, p_requesttime timestamp, p_apiresponse text, p_datasource int,
+    p_marketindexpoint numeric)
+RETURNS void LANGUAGE sql AS $$
+    INSERT INTO dbo.ApiResult (StockMarketIndexId, RequestTime, APIResult, DataSource, StockMarketIndexPoint)
+    VALUES (p_marketindexid, p_requesttime, p_apiresponse, p_datasource, p_marketindexpoint) $$;
+
+CREATE OR REPLACE FUNCTION dbo.Round_GET(p_userid uuid, p_tableid uuid, p_requesttime timestamp)
+RETURNS SETOF dbo.Round LANGUAGE sql AS $$
+    SELECT * FROM dbo.Round r
+    WHERE (p_userid IS NULL OR r.UserId = p_userid) AND (p_tableid IS NULL OR r.TableId = p_tableid)
+      AND (p_requesttime IS NULL OR r.RequestTime = p_requesttime) $$;
+
+CREATE OR REPLACE FUNCTION dbo.Round_POST(p_userid uuid, p_tableid uuid, p_requesttime timestamp, p_request text, p_response text,
+    p_tableoffset int, p_marketpoint numeric, p_winningnumber int, p_originalwinningnumber int, p_winningamount numeric,
+    p_bettingamount numeric)
+RETURNS void LANGUAGE sql AS $$
+    INSERT INTO dbo.Round (UserId, TableId, RequestTime, Request, Response, TableOffSet, MarketPoint, WinningNumber,
+        OriginalWinningNumber, WinningAmount, BettingAmount)
+    VALUES (p_userid, p_tableid, p_requesttime, p_request, p_response, p_tableoffset, p_marketpoint, p_winningnumber,
+        p_originalwinningnumber, coalesce(p_winningamount, 0), coalesce(p_bettingamount, 0)) $$;

@@ -45,8 +45,8 @@ namespace Casino.Models._3rdPartyAPI.GOOGLE
             // will deserialize.
             if (finances.StartsWith("//"))
             {
-                // Replace strips every "//" in the body, not only the leading one.
-                finances = finances.Replace("//", string.Empty);
+                // Strips only the leading mark, so a "//" inside the quotes stays.
+                finances = finances.Substring(2);
             }
             return finances;
             
