@@ -35,9 +35,8 @@ namespace Casino.Model.ApiAccess
 
         public static void Update(Site site)
         {
-            // Update and Delete insert their own slash, so a base URL ending in "/" produces a
-            // double slash here.
-            var client = new JsonWebClient(string.Format("{0}/Customer/{1}",
+            // Like Get and Add, "Customer" follows the configured API_URL's own slash.
+            var client = new JsonWebClient(string.Format("{0}Customer/{1}",
                                                          ConfigurationManager.AppSettings[
                                                              Globals.Parameters.WebConfig.API_URL], site.CustomerID));
             // Throws InvalidOperationException if the site has no ID yet.
@@ -46,7 +45,7 @@ namespace Casino.Model.ApiAccess
 
         public static void Delete(Guid customerid, Guid siteid)
         {
-            var client = new JsonWebClient(string.Format("{0}/Customer/{1}",
+            var client = new JsonWebClient(string.Format("{0}Customer/{1}",
                                                          ConfigurationManager.AppSettings[
                                                              Globals.Parameters.WebConfig.API_URL], customerid));
             client.Delete(string.Format("/Site/{0}", siteid));
