@@ -1,16 +1,16 @@
 #!/usr/bin/env bash
-# Installs what the build needs (Debian packages; apt-get update first) where missing, then builds
-# the solution. Sourced by the other scripts.
+# Installs what the build and the starts need (Debian packages; apt-get update first) where
+# missing, then builds the solution, one build at a time. Sourced by the other scripts.
 set -euo pipefail
 cd "$(dirname "${BASH_SOURCE[0]}")/.."
-packages="mono-complete tzdata postgresql"
+packages="mono-complete tzdata postgresql nginx-light mono-fastcgi-server4"
 missing=""
 for p in $packages; do dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"; done
 if [ -n "$missing" ]; then
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y $missing
 fi
-dotnet build BackEnd.sln -nologo -v quiet
+flock /tmp/backend-build.lock dotnet build BackEnd.sln -nologo -v quiet
 
 # Waits until something listens on localhost:$1 (at most a minute).
 wait_port() {
