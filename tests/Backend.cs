@@ -55,13 +55,20 @@ namespace Tests
     }
 
     /// <summary>
-    /// A company of its own for each test, with helpers that make its employees, products and
+    /// A company (by default one of its own for each test), with helpers that make its employees, products and
     /// sales accounts through the web's CompanyService client.
     /// </summary>
     class TestCompany
     {
         public readonly Inventory.Web.CompanyService.CompanyServiceClient Client = Backend.Company();
-        public readonly Guid Company = Guid.NewGuid();
+        public readonly Guid Company;
+
+        public TestCompany() : this(Guid.NewGuid()) { }
+
+        public TestCompany(Guid company)
+        {
+            Company = company;
+        }
 
         public int NewEmployee()
         {

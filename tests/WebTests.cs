@@ -121,6 +121,7 @@ namespace Tests
 
     public class InventoryScreenTests
     {
+        readonly TestCompany seeded = new TestCompany(Backend.SeededCustomer);
         readonly Inventory.Web.CompanyService.CompanyServiceClient company = Backend.Company();
         readonly Browser employer = Browser.SignedIn();
 
@@ -130,24 +131,12 @@ namespace Tests
             return company.GetEmployee(Backend.SeededCustomer, null).Single(e => e.Name == name).EmployeeID.Value;
         }
 
-        Product Product(string name)
-        {
-            company.AddProduct(new Product { Name = name, UnitPrice = 10, Quantity = 50, CustomerID = Backend.SeededCustomer });
-            return company.GetProduct(Backend.SeededCustomer, null, null).Single(p => p.Name == name);
-        }
-
-        int Account(string name)
-        {
-            company.AddCustomer(new Customer { ID = Backend.SeededCustomer, Name = name });
-            return company.GetCustomers(Backend.SeededCustomer, null).Single(c => c.Name == name).CustomerAccountID.Value;
-        }
-
         [Fact]
         public void ProductsAreAssignedAndShownForTheEmployeeAndTheCustomer()
         {
             string name = Backend.Unique("seller");
-            int employee = Employee(name), account = Account(Backend.Unique("buyer"));
-            Product product = Product(Backend.Unique("widget"));
+            int employee = Employee(name), account = seeded.NewAccount(Customer.CustomerType.Retail);
+            Product product = seeded.NewProduct(50);
             product.SaleAccountPrice = 8;
             company.SetCustomerPrice(product, account);
 
@@ -164,8 +153,8 @@ namespace Tests
         [Fact]
         public void TheBasketIsFilledEmptiedAndCheckedOutIntoAnOrder()
         {
-            int employee = Employee(Backend.Unique("seller")), account = Account(Backend.Unique("buyer"));
-            Product product = Product(Backend.Unique("widget"));
+            int employee = Employee(Backend.Unique("seller")), account = seeded.NewAccount(Customer.CustomerType.Retail);
+            Product product = seeded.NewProduct(50);
             string id = product.ProductID.ToString();
 
             Assert.Equal("{\"Result\":1}", employer.PostText("/Inventory/AddOrder", "ProductID", id, "Quantity", "2", "UnitPrice", "10"));

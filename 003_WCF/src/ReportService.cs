@@ -13,37 +13,22 @@ namespace WCF
         #region Orders
         public List<OrderProduct> GetProductReport(int? productid, DateTime mindate, DateTime maxdate, Guid customerID)
         {
-            return db.Report_OrderXProject_Product(mindate, maxdate, productid, customerID).Select(a => new OrderProduct()
-            {
-                OrderProductID = a.Id,
-                OrderID = a.OrderID,
-                ProductID = a.ProductID,
-                Name = a.Name,
-                Quantity = a.Quantity,
-                UnitPrice = a.UnitPrice,
-                AccountID = a.AccountID,
-                EmployeeID = a.EmployeeID
-            }).ToList();
+            return db.Report_OrderXProject_Product(mindate, maxdate, productid, customerID).Select(ToOrderProduct).ToList();
         }
 
         public List<OrderProduct> GetCustomerReport(int? accountid, DateTime mindate, DateTime maxdate, Guid customerID)
         {
-            return db.Report_OrderXProject_Account(mindate, maxdate, accountid, customerID).Select(a => new OrderProduct()
-            {
-                OrderProductID = a.Id,
-                OrderID = a.OrderID,
-                ProductID = a.ProductID,
-                Name = a.Name,
-                Quantity = a.Quantity,
-                UnitPrice = a.UnitPrice,
-                AccountID = a.AccountID,
-                EmployeeID = a.EmployeeID
-            }).ToList();
+            return db.Report_OrderXProject_Account(mindate, maxdate, accountid, customerID).Select(ToOrderProduct).ToList();
         }
 
         public List<OrderProduct> GetEmployeeReport(int? employeeid, DateTime mindate, DateTime maxdate, Guid customerID)
         {
-            return db.Report_OrderXProject_Employee(mindate, maxdate, employeeid, customerID).Select(a => new OrderProduct()
+            return db.Report_OrderXProject_Employee(mindate, maxdate, employeeid, customerID).Select(ToOrderProduct).ToList();
+        }
+
+        static OrderProduct ToOrderProduct(Report_OrderXProject_ProductResult a)
+        {
+            return new OrderProduct()
             {
                 OrderProductID = a.Id,
                 OrderID = a.OrderID,
@@ -53,29 +38,24 @@ namespace WCF
                 UnitPrice = a.UnitPrice,
                 AccountID = a.AccountID,
                 EmployeeID = a.EmployeeID
-            }).ToList();
+            };
         }
         #endregion
 
         #region Transactions
         public List<ReportLog> GetEmployXCustomerTransactions(int? employeeid, int? customerid, int? productid, DateTime mindate, DateTime maxdate, Guid cutomerID)
         {
-            return db.Report__Transaction_EmployeeXCustomerXProduct(employeeid, customerid, productid, mindate, maxdate).Select(a => new ReportLog()
-            {
-                DateTime = a.DateTime,
-                EmployeeID = a.EmployeeID,
-                CustomerAccountID = a.AccountID,
-                OrderID = a.OrderID,
-                ProductID = a.ProductID,
-                Quantity = a.Quantity,
-                UnitPrice = a.UnitPrice,
-                Status = (Order.OrderStatus)a.Status
-            }).ToList();
+            return db.Report__Transaction_EmployeeXCustomerXProduct(employeeid, customerid, productid, mindate, maxdate).Select(ToReportLog).ToList();
         }
 
         public List<ReportLog> GetEmployXProductDistributions(int? employeeid, int? productid, DateTime mindate, DateTime maxdate, Guid cutomerID)
         {
-            return db.Report__Transaction_EmployeeXProduct(employeeid, productid, mindate, maxdate).Select(a => new ReportLog()
+            return db.Report__Transaction_EmployeeXProduct(employeeid, productid, mindate, maxdate).Select(ToReportLog).ToList();
+        }
+
+        static ReportLog ToReportLog(Report__Transaction_EmployeeXCustomerXProductResult a)
+        {
+            return new ReportLog()
             {
                 DateTime = a.DateTime,
                 EmployeeID = a.EmployeeID,
@@ -85,7 +65,7 @@ namespace WCF
                 Quantity = a.Quantity,
                 UnitPrice = a.UnitPrice,
                 Status = (Order.OrderStatus)a.Status
-            }).ToList();
+            };
         }
 
         public List<DateTime> GetEmployXProductDistributionDays(int recentdays)

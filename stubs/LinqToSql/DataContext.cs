@@ -124,7 +124,7 @@ namespace System.Data.Linq
                     }
                     if (column.Storage != null)
                     {
-                        rowType.GetField(column.Storage, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(row, value);
+                        property.DeclaringType.GetField(column.Storage, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(row, value);
                     }
                     else
                     {
