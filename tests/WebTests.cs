@@ -122,13 +122,12 @@ namespace Tests
     public class InventoryScreenTests
     {
         readonly TestCompany seeded = new TestCompany(Backend.SeededCustomer);
-        readonly Inventory.Web.CompanyService.CompanyServiceClient company = Backend.Company();
         readonly Browser employer = Browser.SignedIn();
 
         int Employee(string name)
         {
             employer.PostText("/Employee/Add", "Name", name, "Password", "pw", "FirstName", "Ed", "RegisteredSiteID", Backend.SeededSite.ToString(), "CurrentUserRole", "Employee");
-            return company.GetEmployee(Backend.SeededCustomer, null).Single(e => e.Name == name).EmployeeID.Value;
+            return seeded.Client.GetEmployee(Backend.SeededCustomer, null).Single(e => e.Name == name).EmployeeID.Value;
         }
 
         [Fact]
@@ -138,10 +137,10 @@ namespace Tests
             int employee = Employee(name), account = seeded.NewAccount(Customer.CustomerType.Retail);
             Product product = seeded.NewProduct(50);
             product.SaleAccountPrice = 8;
-            company.SetCustomerPrice(product, account);
+            seeded.Client.SetCustomerPrice(product, account);
 
             employer.PostText("/Inventory/Add", "employeeID", employee.ToString(), "ProductID", product.ProductID.ToString(), "Quantity", "3");
-            Assert.Equal(3, company.GetEmployeeInventory(employee, product.ProductID).Single().Quantity);
+            Assert.Equal(3, seeded.Client.GetEmployeeInventory(employee, product.ProductID).Single().Quantity);
             Assert.Matches(product.Name + @"</td>\s*<td>3</td>", employer.Page("/Inventory?EmployeeID=" + employee));
 
             // The employer sees every product at the customer's price.
@@ -169,12 +168,12 @@ namespace Tests
             employer.PostText("/Inventory/AddOrder", "ProductID", id, "Quantity", "4", "UnitPrice", "10");
             string checkout = employer.PostText("/Inventory/ReadyToCheckOut", "employeeid", employee.ToString(), "customerid", account.ToString());
             int order = int.Parse(Regex.Match(checkout, "\"OrderID\":(\\d+)").Groups[1].Value);
-            Assert.Equal(4, company.GetOrderProducts(order).Single().Quantity);
+            Assert.Equal(4, seeded.Client.GetOrderProducts(order).Single().Quantity);
 
             employer.PostText("/Inventory/AddOrder", "ProductID", id, "Quantity", "1", "UnitPrice", "10");
             employer.PostText("/Inventory/ReadyToCheckOut", "employeeid", employee.ToString(), "customerid", account.ToString(), "orderid", order.ToString());
-            Assert.Equal(5, company.GetOrderProducts(order).Single().Quantity);
-            Assert.Single(company.GetOrders(employee, null, DateTime.Now.AddHours(-1), DateTime.Now.AddHours(1)));
+            Assert.Equal(5, seeded.Client.GetOrderProducts(order).Single().Quantity);
+            Assert.Single(seeded.Client.GetOrders(employee, null, DateTime.Now.AddHours(-1), DateTime.Now.AddHours(1)));
         }
     }
 }
