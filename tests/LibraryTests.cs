@@ -44,7 +44,7 @@ namespace Tests
         public void AListIsWrittenAsJsonInTheApplicationAndReadBack()
         {
             string[] read = AspNetHost.Create<UsersWorker>().WriteAndRead("ann", "bo");
-            Assert.Equal(new[] { "ann", "bo", "true" }, read);
+            Assert.Equal(new[] { "ann", "bo", "true", "false", "true" }, read);
         }
 
         public class UsersWorker : MarshalByRefObject
@@ -55,9 +55,14 @@ namespace Tests
                 // is not called in here.
                 HttpContext.Current = new HttpContext(new SimpleWorkerRequest(string.Empty, string.Empty, new StringWriter()));
                 Assert.Empty(DataAccess.Users);
-                DataAccess.Users = names.Select(n => new User { Name = n, CurrentUserRole = User.UserRole.Player }).ToList();
-                bool file = File.Exists(HttpContext.Current.Server.MapPath("~/Models/JsonRepository/Users.js"));
-                return DataAccess.Users.Select(u => u.Name).Concat(new[] { file.ToString().ToLower() }).ToArray();
+                DataAccess.Users = names.Select(n => new User { Name = n, Password = "pw-" + n, CurrentUserRole = User.UserRole.Player }).ToList();
+                string path = HttpContext.Current.Server.MapPath("~/Models/JsonRepository/Users.js");
+                bool file = File.Exists(path);
+                // The passwords are stored hashed, and a list read back and written again keeps its hashes.
+                string stored = DataAccess.Users.First().Password;
+                DataAccess.Users = DataAccess.Users;
+                bool plain = File.ReadAllText(path).Contains("pw-"), kept = DataAccess.Users.First().Password == stored;
+                return DataAccess.Users.Select(u => u.Name).Concat(new[] { file, plain, kept }.Select(b => b.ToString().ToLower())).ToArray();
             }
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Casino.Model.Models.Common;
 using Casino.Models.Casino;
 using Casino.Models.Globals;
 using Casino.Models.Menu;
@@ -63,6 +64,10 @@ namespace Tests
         {
             Assert.True(Initiated(DateTime.UtcNow.DayOfWeek).IsActive);
             Assert.False(Initiated(DateTime.UtcNow.AddDays(1).DayOfWeek).IsActive);
+
+            var wasOpen = new StockMarket { StockMarketID = 1, SelectedTimeZoneID = "UTC", IsActive = true };
+            wasOpen.Initiate(TimeZoneInfo.GetSystemTimeZones().ToList(), new List<StockMarketHoliday>(), new List<StockMarketTradingDay>(), new List<StockMarketIndex>());
+            Assert.False(wasOpen.IsActive);
         }
 
         [Fact]
@@ -126,6 +131,22 @@ namespace Tests
             Methods.ParseAuthorizationKey(Methods.EncodeTo64("abc??@--@??def"), out c, out s);
             Assert.Null(c);
             Assert.Null(s);
+
+            // A key made without the secret is refused.
+            Methods.ParseAuthorizationKey(Methods.EncodeTo64(customer + "??@--@??" + site), out c, out s);
+            Assert.Null(c);
+            Assert.Null(s);
+        }
+    }
+
+    public class ProfileRulesTests
+    {
+        [Fact]
+        public void AgeCountsAYearOnlyOnceTheBirthdayIsReached()
+        {
+            Assert.Equal(30, new Profile { DateOfBirth = DateTime.Today.AddYears(-30) }.Age);
+            Assert.Equal(29, new Profile { DateOfBirth = DateTime.Today.AddYears(-30).AddDays(1) }.Age);
+            Assert.Null(new Profile().Age);
         }
     }
 }

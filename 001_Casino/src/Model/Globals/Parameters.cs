@@ -13,6 +13,7 @@ namespace Casino.Model.Globals
             /// </summary>
             public static string API_URL = "API_URL";
             public static string SITE_ID = "SITE_ID";
+            public static string AUTHORIZATION_SECRET = "AUTHORIZATION_SECRET";
         }
 
         public struct Session

@@ -36,6 +36,9 @@ namespace Casino.Models.Casino
 
                 DateTime dateMark = new DateTime(convertedDateTime.Year, convertedDateTime.Month, convertedDateTime.Day);
 
+                // Starts closed, so an earlier state doesn't keep the market open.
+                this.IsActive = false;
+
                 // Matches the whole date, so a holiday closes the market on that day of its own
                 // year only.
                 if (this.Holidays.Where(a => a.Holiday.Date == dateMark).Count() > 0)

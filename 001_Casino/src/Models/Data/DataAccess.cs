@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Security.Cryptography;
 using Casino.Models.Menu;
 using Casino.Models.JsonRepository;
 using Casino.Models.Casino;
@@ -37,8 +39,21 @@ namespace Casino.Models.Data
             }
             set
             {
+                // Passwords are stored as salted hashes; one already hashed stays as it is.
+                value.ForEach(u => u.Password = HashPassword(u.Password));
                 JsonRepositoryMethods.Update(value, UserXMLReposotry);
             }
+        }
+        private const string PasswordHashMark = "PBKDF2$";
+        private static string HashPassword(string password)
+        {
+            if (password == null || password.StartsWith(PasswordHashMark))
+                return password;
+            byte[] salt = new byte[16];
+            using (RandomNumberGenerator random = RandomNumberGenerator.Create())
+                random.GetBytes(salt);
+            using (Rfc2898DeriveBytes hash = new Rfc2898DeriveBytes(password, salt, 10000, HashAlgorithmName.SHA256))
+                return PasswordHashMark + Convert.ToBase64String(salt) + "$" + Convert.ToBase64String(hash.GetBytes(32));
         }
         public static List<CreditCard> CreditCards
         {

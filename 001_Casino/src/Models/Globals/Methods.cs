@@ -5,6 +5,8 @@ using System.Text;
 using System.Web;
 using System.Reflection;
 using System.ComponentModel;
+using System.Configuration;
+using System.Security.Cryptography;
 
 namespace Casino.Models.Globals
 {
@@ -24,20 +26,35 @@ namespace Casino.Models.Globals
         }
         public static string AuthorizationFormat = "{0}??@--@??{1}";
         public static string AuthorizationDel = "??@--@??";
+        /// <summary>
+        /// The key carries the identifiers and their signature with the AUTHORIZATION_SECRET setting,
+        /// so only a holder of the secret can make one.
+        /// </summary>
         public static string GetAuthorizationKey(Guid customerid, Guid siteid)
         {
-            return EncodeTo64(String.Format(AuthorizationFormat,
-                            customerid.ToString(), siteid.ToString()));
+            string identifiers = String.Format(AuthorizationFormat,
+                            customerid.ToString(), siteid.ToString());
+            return EncodeTo64(identifiers + AuthorizationDel + SignAuthorization(identifiers));
+        }
+        private static string SignAuthorization(string identifiers)
+        {
+            string secret = ConfigurationManager.AppSettings[global::Casino.Model.Globals.Parameters.WebConfig.AUTHORIZATION_SECRET];
+            using (HMACSHA256 hmac = new HMACSHA256(Encoding.UTF8.GetBytes(secret)))
+            {
+                return System.Convert.ToBase64String(hmac.ComputeHash(Encoding.ASCII.GetBytes(identifiers)));
+            }
         }
         public static void ParseAuthorizationKey(string input, out Guid? customerid, out Guid? siteid)
         {
             customerid = null;
             siteid= null;
-            string decoded = DecodeFrom64(input);
+            string decoded;
+            try { decoded = DecodeFrom64(input); }
+            catch (FormatException) { return; }
             if (decoded.Contains(AuthorizationDel))
             { 
                 string[] output = decoded.Replace(AuthorizationDel, "\\").Split("\\".ToCharArray());
-                if (output.Count() == 2)
+                if (output.Count() == 3 && output[2] == SignAuthorization(String.Format(AuthorizationFormat, output[0], output[1])))
                 {
                     customerid = TryToParse(output[0]);
                     siteid = TryToParse(output[1]);

@@ -32,7 +32,9 @@ namespace Casino.Model.Models.Common
         {
             get
             {
-                return this.DateOfBirth.HasValue ? (DateTime.Today.Year - this.DateOfBirth.Value.Year) : (int?)null;
+                // A year counts once this year's birthday is reached.
+                return this.DateOfBirth.HasValue ? (DateTime.Today.Year - this.DateOfBirth.Value.Year
+                    - (this.DateOfBirth.Value.Date.AddYears(DateTime.Today.Year - this.DateOfBirth.Value.Year) > DateTime.Today ? 1 : 0)) : (int?)null;
             }
         }
 

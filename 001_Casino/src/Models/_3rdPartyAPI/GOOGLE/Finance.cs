@@ -39,7 +39,11 @@ namespace Casino.Models._3rdPartyAPI.GOOGLE
         {
             string apiUrlSpecific = "http://finance.google.com/finance/info?q={0}";
             apiUrlSpecific = string.Format(apiUrlSpecific,indexsymbol);
-            string finances =  Encoding.ASCII.GetString(new WebClient().DownloadData(apiUrlSpecific));
+            string finances;
+            using (WebClient client = new WebClient())
+            {
+                finances = Encoding.ASCII.GetString(client.DownloadData(apiUrlSpecific));
+            }
             finances = finances.Trim();
             // The Google feed begins with a comment prefix that must be stripped before the JSON
             // will deserialize.

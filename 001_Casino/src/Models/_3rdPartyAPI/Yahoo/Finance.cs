@@ -15,8 +15,11 @@ namespace Casino.Models._3rdPartyAPI.Yahoo
             // The feed is CSV, and its header lines contain ":" while its data rows do not.
             string apiUrlSpecific = "http://chartapi.finance.yahoo.com/instrument/1.0/{0}/chartdata;type=quote;range=1d/csv";
             apiUrlSpecific = string.Format(apiUrlSpecific, indexsymbol);
-            string finances = System.Text.Encoding.ASCII.GetString(new WebClient().DownloadData(apiUrlSpecific));
-            return finances.Trim();
+            using (WebClient client = new WebClient())
+            {
+                string finances = System.Text.Encoding.ASCII.GetString(client.DownloadData(apiUrlSpecific));
+                return finances.Trim();
+            }
 
         }
 
