@@ -70,6 +70,11 @@ namespace Tests
 
             User read = client.GetUser(user.ID, Backend.SeededSite).Single();
             Assert.Equal("a@b.c", read.Email);
+            Assert.Null(read.Password);
+            // An update that sends no password keeps the stored one.
+            read.Email = "b@c.d";
+            client.UpdateUser(read);
+            Assert.NotNull(client.Login(name, "pw", Backend.SeededSite));
             read.Password = "new";
             read.CurrentBalance = 12;
             client.UpdateUser(read);
@@ -118,6 +123,7 @@ namespace Tests
             int id = data.NewEmployee();
             Employee employee = client.GetEmployee(company, id).Single();
             Assert.Equal("Ann", employee.FirstName);
+            Assert.Null(employee.Password);
             Assert.Equal(User.UserRole.Employee, employee.CurrentUserRole);
 
             employee.Title = "Manager";
@@ -208,9 +214,12 @@ namespace Tests
             Assert.Equal(Order.OrderStatus.Confirmed, approved.Status);
             Assert.Equal("R-1", approved.ReceiptNumber);
             Assert.Equal(6, client.GetEmployeeInventory(employee, product.ProductID).Single().Quantity);
+            // Approving it again deducts nothing more.
+            client.UpdateOrderStatus(order, Order.OrderStatus.Confirmed, "R-1", Backend.SeededSite);
+            Assert.Equal(6, client.GetEmployeeInventory(employee, product.ProductID).Single().Quantity);
 
             client.UpdateOrderStatus(order, Order.OrderStatus.Delivered, null, Backend.SeededSite);
-            Assert.Equal("Created,Confirmed,Delivered", string.Join(",", client.GetOrderHistory(order).Select(h => h.Status)));
+            Assert.Equal("Created,Confirmed,Confirmed,Delivered", string.Join(",", client.GetOrderHistory(order).Select(h => h.Status)));
             Assert.Equal("R-1", client.GetOrders(null, order, DateTime.Now.AddHours(-1), DateTime.Now.AddHours(1)).Single().ReceiptNumber);
         }
     }

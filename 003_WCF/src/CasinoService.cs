@@ -184,7 +184,7 @@ namespace WCF
                 round.GetWinningNumber(db, table);
             }
 
-            db.Round_POST( round.UserID, round.TableID, round.RequestTime, JsonConvert.SerializeObject(round.Bets), JsonConvert.SerializeObject(round.Wins), table.TableOffSet, round.TotalStockMarketIndexPoint, round.RoundWinningNumber, round.OriginalWinningNumber, round.WinningAmount, round.BettingAmount);
+            db.Round_POST( round.UserID, round.TableID, round.RequestTime, JsonConvert.SerializeObject(round.Bets), JsonConvert.SerializeObject(round.Wins), table != null ? table.TableOffSet : (int?)null, round.TotalStockMarketIndexPoint, round.RoundWinningNumber, round.OriginalWinningNumber, round.WinningAmount, round.BettingAmount);
         }
 
         #endregion

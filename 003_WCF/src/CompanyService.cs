@@ -27,7 +27,6 @@ namespace WCF
                 InsertedWhen = a.InsertedWhen,
                 UpdatedWhen = a.UpdatedWhen,
                 Name = a.Name,
-                Password = a.Password,
                 UserID = a.UserID
             }).ToList();
         }
@@ -250,10 +249,14 @@ namespace WCF
                 {
                     db.Order_PUT(orderid, (int)Order.OrderStatus.Confirmed,receiptnumber);
 
-                    foreach (var PName in db.OrderXProduct_GET(order.Id))
+                    // The stock leaves the employee's inventory at the first approval only.
+                    if (order.Status != (int)Order.OrderStatus.Confirmed)
                     {
-                       var item = db.EmployeeProduct_GET(PName.ProductID, order.EmployeeID).First();
-                        db.EmployeeProduct_PUT(item.Id, item.Quantity - PName.Quantity);
+                        foreach (var PName in db.OrderXProduct_GET(order.Id))
+                        {
+                            var item = db.EmployeeProduct_GET(PName.ProductID, order.EmployeeID).First();
+                            db.EmployeeProduct_PUT(item.Id, item.Quantity - PName.Quantity);
+                        }
                     }
                 }
                 else { db.Order_PUT(order.Id, (int)status,order.ReceiptNumber); }

@@ -38,7 +38,7 @@ namespace WCF
 
         public User LoginWithUserRole(string username, string password, Guid siteid, User.UserRole userrole)
         {
-            return db.Session_GET(username, password, siteid).Where(b => b.IsActive && b.UserRole == (int)userrole).Select(a => new User { ID = a.ID, Description = a.Description, Name = a.Name, Password = a.Password, }).FirstOrDefault();
+            return db.Session_GET(username, password, siteid).Where(b => b.IsActive && b.UserRole == (int)userrole).Select(a => new User { ID = a.ID, Description = a.Description, CurrentUserRole = (User.UserRole)a.UserRole, Name = a.Name, Password = a.Password, }).FirstOrDefault();
         }
 
 
@@ -63,7 +63,6 @@ namespace WCF
                 InsertedWhen = a.InsertedWhen,
                 IsActive = a.IsActive,
                 Name = a.Name,
-                Password = a.Password,
                 RegisteredSiteID = a.SiteID,
                 UpdatedWhen = a.UpdatedWhen,
                 Email = a.Email,

@@ -146,7 +146,7 @@ RETURNS TABLE(ID uuid) LANGUAGE sql AS $$
 CREATE OR REPLACE FUNCTION dbo.User_PUT(p_userid uuid, p_password text, p_description text, p_facebook_accesstoken text,
     p_isactive boolean, p_currentbalance numeric, p_email text)
 RETURNS void LANGUAGE sql AS $$
-    UPDATE dbo.Users u SET Password = p_password, Description = p_description, Facebook_AccessToken = p_facebook_accesstoken,
+    UPDATE dbo.Users u SET Password = coalesce(p_password, u.Password), Description = p_description, Facebook_AccessToken = p_facebook_accesstoken,
         IsActive = p_isactive, CurrentBalance = coalesce(p_currentbalance, 0), Email = p_email, UpdatedWhen = now()
     WHERE u.ID = p_userid $$;
 
