@@ -39,6 +39,13 @@ namespace Tests
             return http.PostAsync(path, new FormUrlEncodedContent(form)).Result;
         }
 
+        public HttpResponseMessage Ajax(string path, params string[] fields)
+        {
+            http.DefaultRequestHeaders.Add("X-Requested-With", "XMLHttpRequest");
+            try { return Post(path, fields); }
+            finally { http.DefaultRequestHeaders.Remove("X-Requested-With"); }
+        }
+
         public string PostText(string path, params string[] fields)
         {
             HttpResponseMessage response = Post(path, fields);
@@ -62,6 +69,10 @@ namespace Tests
             var browser = new Browser();
             Assert.Equal("/Base/RedirectToLogin", browser.Get("/Customer").Headers.Location.OriginalString);
             Assert.Contains("/Login", browser.Page("/Base/RedirectToLogin"));
+
+            string name = Backend.Unique("Ajax");
+            Assert.Equal(HttpStatusCode.Unauthorized, browser.Ajax("/Customer/Add", "ID", Backend.SeededCustomer.ToString(), "Name", name).StatusCode);
+            Assert.DoesNotContain(Backend.Company().GetCustomers(Backend.SeededCustomer, null), c => c.Name == name);
 
             Assert.Contains("Wrong user name or password", browser.PostText("/Login", "username", "admin", "password", "wrong"));
             Assert.Equal("/Base/RedirectToLogin", browser.Get("/Customer").Headers.Location.OriginalString);

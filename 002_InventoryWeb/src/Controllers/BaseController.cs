@@ -36,6 +36,10 @@ namespace Inventory.Web.Controllers
                 if (filterContext.Result == null) {
 
                     if (filterContext.HttpContext.Request.IsAjaxRequest()) {
+                        // An ajax call isn't redirected, but is refused the same way outside the login page.
+                        if (!filterContext.RequestContext.RouteData.Values["controller"].ToString().ToLower().Equals("login") && !filterContext.RequestContext.RouteData.Values["controller"].ToString().ToLower().Equals("base")) {
+                            filterContext.Result = new HttpUnauthorizedResult();
+                        }
                     }
                     else {
                         // home / login 
@@ -53,6 +57,17 @@ namespace Inventory.Web.Controllers
 
         public PartialViewResult RedirectToLogin() {
             return PartialView();
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing) {
+                // The request is done: its service clients' channels are released.
+                ssc.Abort();
+                cosc.Abort();
+                cusc.Abort();
+                rsc.Abort();
+            }
+            base.Dispose(disposing);
         }
     }
 }

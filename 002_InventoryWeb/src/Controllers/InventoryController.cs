@@ -118,7 +118,7 @@ namespace Inventory.Web.Controllers
 
         public JsonResult DeleteOrder(OrderProduct product)
         {
-            List<OrderProduct> order = (List<OrderProduct>)Session[Parameters.Session.ORDER_BASKET];
+            List<OrderProduct> order = (List<OrderProduct>)Session[Parameters.Session.ORDER_BASKET] ?? new List<OrderProduct>();
             List<OrderProduct> newOrder = new List<OrderProduct>();
             foreach (OrderProduct p in order)
             {
@@ -138,7 +138,7 @@ namespace Inventory.Web.Controllers
 
         public JsonResult ReadyToCheckOut(int employeeid, int customerid, int? orderid) {
 
-            Product[] p = (from a in (List<OrderProduct>)Session[Parameters.Session.ORDER_BASKET]
+            Product[] p = (from a in (List<OrderProduct>)Session[Parameters.Session.ORDER_BASKET] ?? new List<OrderProduct>()
                            select new Product() { ProductID = a.ProductID, Quantity = a.Quantity, UnitPrice = a.UnitPrice }
                            ).ToArray();
 
