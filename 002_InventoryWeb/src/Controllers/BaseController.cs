@@ -35,15 +35,17 @@ namespace Inventory.Web.Controllers
 
                 if (filterContext.Result == null) {
 
+                    bool needsLogin = !filterContext.RequestContext.RouteData.Values["controller"].ToString().ToLower().Equals("login") && !filterContext.RequestContext.RouteData.Values["controller"].ToString().ToLower().Equals("base");
+
                     if (filterContext.HttpContext.Request.IsAjaxRequest()) {
                         // An ajax call isn't redirected, but is refused the same way outside the login page.
-                        if (!filterContext.RequestContext.RouteData.Values["controller"].ToString().ToLower().Equals("login") && !filterContext.RequestContext.RouteData.Values["controller"].ToString().ToLower().Equals("base")) {
+                        if (needsLogin) {
                             filterContext.Result = new HttpUnauthorizedResult();
                         }
                     }
                     else {
                         // home / login 
-                        if (!filterContext.RequestContext.RouteData.Values["controller"].ToString().ToLower().Equals("login") && !filterContext.RequestContext.RouteData.Values["controller"].ToString().ToLower().Equals("base")) {
+                        if (needsLogin) {
                             filterContext.Result = new RedirectResult("/Base/RedirectToLogin");
                         }
                         else { } // lasten Login Page 
