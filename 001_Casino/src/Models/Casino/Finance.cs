@@ -6,7 +6,7 @@ namespace Casino.Models.Casino
 {
     public class Finance
     {
-        #region Propeties
+        #region Properties
 
         public decimal CurrentPrice { get; set; }
 
@@ -39,14 +39,14 @@ namespace Casino.Models.Casino
         /// The text passed in must come from GetAPIResult with the same DataSource, since each
         /// source parses a different format.
         /// </summary>
-        public static decimal? GetPrice(string jsonvalue, StockMarketIndex.DataSource DataSource)
+        public static decimal? GetPrice(string apiresult, StockMarketIndex.DataSource DataSource)
         {
             switch (DataSource)
             {
                 case StockMarketIndex.DataSource.Yahoo:
-                    return global::Casino.Models._3rdPartyAPI.Yahoo.Finance.GetPrice(jsonvalue);
+                    return global::Casino.Models._3rdPartyAPI.Yahoo.Finance.GetPrice(apiresult);
                 default:
-                    return global::Casino.Models._3rdPartyAPI.GOOGLE.Finance.GetPrice(jsonvalue);
+                    return global::Casino.Models._3rdPartyAPI.GOOGLE.Finance.GetPrice(apiresult);
             }
         }
 

@@ -99,7 +99,7 @@ namespace Casino.Models.Casino
         /// Uses the two digits after the decimal point. With 37 numbers, 4321.57 gives 57, and 57 -
         /// 37 = 20. Values from 74 to 99 give null.
         /// </summary>
-        public static int? ConvertToWinningNumber(decimal marketindex, int numbercountd)
+        public static int? ConvertToWinningNumber(decimal marketindex, int numbercount)
         {
             marketindex = marketindex * 100;
 
@@ -111,15 +111,15 @@ namespace Casino.Models.Casino
 
             // Only values below twice the table size map. The upper band folds onto the lower one,
             // so each number has two chances.
-            if (intWinningNumber < numbercountd * 2)
+            if (intWinningNumber < numbercount * 2)
             {
-                if (intWinningNumber < numbercountd)
+                if (intWinningNumber < numbercount)
                 {
                     return intWinningNumber;
                 }
                 else
                 {
-                    return intWinningNumber - numbercountd;
+                    return intWinningNumber - numbercount;
                 }
             }
             else
@@ -168,8 +168,7 @@ namespace Casino.Models.Casino
         public Bet Clone()
         {
             // Numbers is shared with the source bet, not copied.
-            Bet b = new Bet { Numbers = this.Numbers, BetAmount = this.BetAmount };
-            return b;
+            return new Bet { Numbers = this.Numbers, BetAmount = this.BetAmount };
         }
 
         public void MarkWin(int winnumber)

@@ -7,7 +7,7 @@ namespace Casino.Models.Common
 {
     public class CreditCard : BaseDataRowModel
     {
-        #region Public Methods
+        #region Properties
 
         public Guid UserID { get; set; }
 

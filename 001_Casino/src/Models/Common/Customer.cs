@@ -10,7 +10,7 @@ namespace Casino.Models.Common
 
         public enum CustomerType { Retail, Distributor }
         #endregion
-        #region Public Methods
+        #region Properties
 
 
         public CustomerType CustomerAccountType { get; set; }

@@ -8,7 +8,7 @@ namespace Casino.Models.Common
 
         public enum OrderStatus { Created, Confirmed, Delivered, PaymentProcessed, Canceled, Void, WaitingForPayment }
         #endregion
-        #region Public Methods
+        #region Properties
         public int? OrderID { get; set; }
         public DateTime InsertedTime { get; set; }
         public DateTime? UpdatedTime { get; set; }

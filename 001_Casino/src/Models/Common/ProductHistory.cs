@@ -5,7 +5,7 @@ namespace Casino.Models.Common
 {
     public class ProductHistory : Product
     {
-        #region  Public Propreties
+        #region  Public Properties
 
         public int? ProductHistoryID { get; set; }
 

@@ -9,7 +9,7 @@ namespace Casino.Models.Common
            #region Enums
            public enum SiteType { [Description("Admin Site")] AdminSite, [Description("Roullette Admin Site")] RoulleteAminSite, [Description("Roullette Client Site")] RoulleClientSite, [Description("Menu Web Site")] MenuWebSite, [Description("Inventry Web Site")] InventoryWebSite }
            #endregion
-           #region Public Methods
+           #region Properties
 
            public string HostingURL { get; set;}
            public SiteType CurrentSiteType { get; set; }

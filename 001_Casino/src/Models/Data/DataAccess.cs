@@ -10,38 +10,38 @@ namespace Casino.Models.Data
 {
     public class DataAccess
     {
-        private static string UserXMLReposotry = "~/Models/JsonRepository/Users.js";
-        private static string CreditCardXMLReposotry = "~/Models/JsonRepository/CreditCards.js";
-        private static string TransactionXMLReposotry = "~/Models/JsonRepository/Transactions.js";
-        private const string BusinessXMLReposotry = "~/Models/JsonRepository/Businesses.js";
-        private const string ProductTypeXMLReposotry = "~/Models/JsonRepository/ProductTypes.js";
-        private const string ProductXMLReposotry = "~/Models/JsonRepository/Products.js";
-        private const string PromotionXMLReposotry = "~/Models/JsonRepository/Promotions.js";
-        private const string CustomerXMLReposotry = "~/Models/JsonRepository/Customers.js";
-        private const string CustomerSiteXMLReposotry = "~/Models/JsonRepository/CustomerSites.js";
-        private const string RoundXMLReposotry = "~/Models/JsonRepository/Rounds.js";
+        private static string UserJsonRepository = "~/Models/JsonRepository/Users.js";
+        private static string CreditCardJsonRepository = "~/Models/JsonRepository/CreditCards.js";
+        private static string TransactionJsonRepository = "~/Models/JsonRepository/Transactions.js";
+        private const string BusinessJsonRepository = "~/Models/JsonRepository/Businesses.js";
+        private const string ProductTypeJsonRepository = "~/Models/JsonRepository/ProductTypes.js";
+        private const string ProductJsonRepository = "~/Models/JsonRepository/Products.js";
+        private const string PromotionJsonRepository = "~/Models/JsonRepository/Promotions.js";
+        private const string CustomerJsonRepository = "~/Models/JsonRepository/Customers.js";
+        private const string CustomerSiteJsonRepository = "~/Models/JsonRepository/CustomerSites.js";
+        private const string RoundJsonRepository = "~/Models/JsonRepository/Rounds.js";
         public static List<Customer> Customers
         {
             get
             {
-                return JsonRepositoryMethods.Read<Customer>(CustomerXMLReposotry);
+                return JsonRepositoryMethods.Read<Customer>(CustomerJsonRepository);
             }
             set
             {
-                JsonRepositoryMethods.Update<Customer>(value, CustomerXMLReposotry);
+                JsonRepositoryMethods.Update<Customer>(value, CustomerJsonRepository);
             }
         }
         public static List<User> Users
         {
             get
             {
-                return JsonRepositoryMethods.Read<User>(UserXMLReposotry);
+                return JsonRepositoryMethods.Read<User>(UserJsonRepository);
             }
             set
             {
                 // Passwords are stored as salted hashes; one already hashed stays as it is.
                 value.ForEach(u => u.Password = HashPassword(u.Password));
-                JsonRepositoryMethods.Update(value, UserXMLReposotry);
+                JsonRepositoryMethods.Update(value, UserJsonRepository);
             }
         }
         private const string PasswordHashMark = "PBKDF2$";
@@ -59,55 +59,55 @@ namespace Casino.Models.Data
         {
             get
             {
-                return JsonRepositoryMethods.Read<CreditCard>(CreditCardXMLReposotry);
+                return JsonRepositoryMethods.Read<CreditCard>(CreditCardJsonRepository);
             }
             set
             {
-                JsonRepositoryMethods.Update(value, CreditCardXMLReposotry);
+                JsonRepositoryMethods.Update(value, CreditCardJsonRepository);
             }
         }
         public static List<Transaction> Transactions
         {
             get
             {
-                return JsonRepositoryMethods.Read<Transaction>(TransactionXMLReposotry);
+                return JsonRepositoryMethods.Read<Transaction>(TransactionJsonRepository);
             }
             set
             {
-                JsonRepositoryMethods.Update(value, TransactionXMLReposotry);
+                JsonRepositoryMethods.Update(value, TransactionJsonRepository);
             }
         }
         public static List<Site> Site
         {
             get
             {
-                return JsonRepositoryMethods.Read<Site>(CustomerSiteXMLReposotry);
+                return JsonRepositoryMethods.Read<Site>(CustomerSiteJsonRepository);
             }
             set
             {
-                JsonRepositoryMethods.Update(value, CustomerSiteXMLReposotry);
+                JsonRepositoryMethods.Update(value, CustomerSiteJsonRepository);
             }
         }
         public static List<Round> Rounds
         {
             get
             {
-                return JsonRepositoryMethods.Read<Round>(RoundXMLReposotry);
+                return JsonRepositoryMethods.Read<Round>(RoundJsonRepository);
             }
             set
             {
-                JsonRepositoryMethods.Update(value, RoundXMLReposotry);
+                JsonRepositoryMethods.Update(value, RoundJsonRepository);
             }
         }
         public static List<Business> Businesses
         {
             get
             {
-                return JsonRepositoryMethods.Read<Business>(BusinessXMLReposotry);
+                return JsonRepositoryMethods.Read<Business>(BusinessJsonRepository);
             }
             set
             {
-                JsonRepositoryMethods.Update(value, BusinessXMLReposotry);
+                JsonRepositoryMethods.Update(value, BusinessJsonRepository);
             }
         }
 
@@ -116,22 +116,22 @@ namespace Casino.Models.Data
         {
             get
             {
-                return JsonRepositoryMethods.Read<ProductType>(ProductTypeXMLReposotry);
+                return JsonRepositoryMethods.Read<ProductType>(ProductTypeJsonRepository);
             }
             set
             {
-                JsonRepositoryMethods.Update(value, ProductTypeXMLReposotry);
+                JsonRepositoryMethods.Update(value, ProductTypeJsonRepository);
             }
         }
         public static List<Promotion> Promotions
         {
             get
             {
-                return JsonRepositoryMethods.Read<Promotion>(PromotionXMLReposotry);
+                return JsonRepositoryMethods.Read<Promotion>(PromotionJsonRepository);
             }
             set
             {
-                JsonRepositoryMethods.Update(value, PromotionXMLReposotry);
+                JsonRepositoryMethods.Update(value, PromotionJsonRepository);
             }
         }
     }

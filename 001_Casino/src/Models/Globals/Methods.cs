@@ -72,19 +72,11 @@ namespace Casino.Models.Globals
         }
         public static string EncodeTo64(string toEncode)
         {
-            byte[] toEncodeAsBytes
-                  = System.Text.Encoding.ASCII.GetBytes(toEncode);
-            string returnValue
-                  = System.Convert.ToBase64String(toEncodeAsBytes);
-            return returnValue;
+            return System.Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(toEncode));
         }
         public static string DecodeFrom64(string encodedData)
         {
-            byte[] encodedDataAsBytes
-                = System.Convert.FromBase64String(encodedData);
-            string returnValue =
-               System.Text.Encoding.ASCII.GetString(encodedDataAsBytes);
-            return returnValue;
+            return System.Text.Encoding.ASCII.GetString(System.Convert.FromBase64String(encodedData));
         }
 
         public static DateTime TimeSpanToDateTime(TimeSpan ts)

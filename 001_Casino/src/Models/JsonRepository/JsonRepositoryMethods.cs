@@ -10,17 +10,17 @@ namespace Casino.Models.JsonRepository
     public class JsonRepositoryMethods
     {
         private static object lockObj = new object();
-        public static List<T> Read<T>(string XMLReposotry)
+        public static List<T> Read<T>(string repository)
         {
-            string filepath = HttpContext.Current.Server.MapPath(XMLReposotry);
-            string reservationFile;
+            string filepath = HttpContext.Current.Server.MapPath(repository);
+            string json;
             lock (lockObj)
             {
                 if (File.Exists(filepath))
                 {
-                    reservationFile = File.ReadAllText(filepath);
-                    if (!String.IsNullOrEmpty(reservationFile))
-                        return JsonConvert.DeserializeObject<List<T>>(reservationFile);
+                    json = File.ReadAllText(filepath);
+                    if (!String.IsNullOrEmpty(json))
+                        return JsonConvert.DeserializeObject<List<T>>(json);
                 }
                 else
                 {
@@ -32,10 +32,10 @@ namespace Casino.Models.JsonRepository
 
         }
 
-        public static void Update<T>(List<T> list, string XMLReposotry)
+        public static void Update<T>(List<T> list, string repository)
         {
 
-            string filepath = HttpContext.Current.Server.MapPath(XMLReposotry);
+            string filepath = HttpContext.Current.Server.MapPath(repository);
             lock (lockObj)
             {
                 if (!File.Exists(filepath))

@@ -7,7 +7,7 @@ namespace Casino.Models.Menu
 {
     public class BusinessHour
     {
-        #region  Public Propreties
+        #region  Public Properties
 
         public bool IsSpecificDate { get; set; }
 

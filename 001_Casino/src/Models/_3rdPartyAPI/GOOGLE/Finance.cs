@@ -56,15 +56,15 @@ namespace Casino.Models._3rdPartyAPI.GOOGLE
             
         }
 
-        public static decimal? GetPrice(string jsonvalue)
+        public static decimal? GetPrice(string apiresult)
         {
             // Throws on malformed JSON, and a body of "null" yields a null list, which fails at
             // Count.
-            List<Finance> econtracts = JsonConvert.DeserializeObject<List<Finance>>(jsonvalue);
-            if (econtracts.Count > 0)
+            List<Finance> quotes = JsonConvert.DeserializeObject<List<Finance>>(apiresult);
+            if (quotes.Count > 0)
             {
                 // Only the first quote is used when several symbols come back.
-                return econtracts.First().l_fix;
+                return quotes.First().l_fix;
             }
             return null;
             

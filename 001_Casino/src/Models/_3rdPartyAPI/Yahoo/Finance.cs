@@ -23,15 +23,15 @@ namespace Casino.Models._3rdPartyAPI.Yahoo
 
         }
 
-        public static decimal? GetPrice(string jsonvalue)
+        public static decimal? GetPrice(string apiresult)
         {
             // Splitting on both CR and LF leaves empty entries; those have no ":" and so are kept.
-            List<string> econtracts = jsonvalue.Split(Environment.NewLine.ToCharArray()).Where(a=>!a.Contains(":")).ToList();
-            if (econtracts.Count() > 0)
+            List<string> rows = apiresult.Split(Environment.NewLine.ToCharArray()).Where(a=>!a.Contains(":")).ToList();
+            if (rows.Count() > 0)
             {
                 // The last kept row's second column is the price. An empty last line or a
                 // non-numeric field throws here.
-                return decimal.Parse(econtracts.Last().Split(',')[1]);
+                return decimal.Parse(rows.Last().Split(',')[1]);
             }
             return null;
 
