@@ -39,16 +39,16 @@ namespace WCF
 
             foreach (var t in tables)
             {
-                var tmia = db.TableXMarketIndex_GET(null, t.ID).Select(a => new { StockMarketID = a.StockMarketID, StockMarketIndexID = a.StockMarketIndexId }).ToArray();
+                var tableIndexes = db.TableXMarketIndex_GET(null, t.ID).Select(a => new { StockMarketID = a.StockMarketID, StockMarketIndexID = a.StockMarketIndexId }).ToArray();
 
-                t.StockMarketIndexID = tmia.Select(a => a.StockMarketIndexID).Distinct().ToList();
-                t.StockMarketID = tmia.Select(a => a.StockMarketID).Distinct().ToList();
+                t.StockMarketIndexID = tableIndexes.Select(a => a.StockMarketIndexID).Distinct().ToList();
+                t.StockMarketID = tableIndexes.Select(a => a.StockMarketID).Distinct().ToList();
 
                 if (t.StockMarketID.Count > 0)
                 {
                     t.StockMarkets = markets.Where(a => t.StockMarketID.Contains(a.StockMarketID.Value)).ToList();
 
-                    t.StockMarketIndexID = tmia.Select(a => a.StockMarketIndexID).Distinct().ToList();
+                    t.StockMarketIndexID = tableIndexes.Select(a => a.StockMarketIndexID).Distinct().ToList();
 
                     if (t.StockMarketIndexID.Count > 0)
                     {

@@ -194,7 +194,7 @@ namespace WCF
             {
                 db.OrderXProduct_POST(orderid, p.ProductID, p.Quantity, p.UnitPrice);
             }
-            db.OrderHistory_POST(orderid, 0);
+            db.OrderHistory_POST(orderid, (int)Order.OrderStatus.Created);
             return orderid;
         }
 
@@ -211,7 +211,7 @@ namespace WCF
 
         public List<Order> GetOrders(int? employeeid, int? orderid, DateTime mindate, DateTime maxdate)
         {
-            List<Order> orders = db.Order_GET(employeeid, orderid, mindate, maxdate).Select(a => new Order()
+            return db.Order_GET(employeeid, orderid, mindate, maxdate).Select(a => new Order()
             {
                 AccountID = a.AccountID,
                 EmployeeID = a.EmployeeID,
@@ -222,12 +222,11 @@ namespace WCF
                 ReceiptNumber=a.ReceiptNumber
           
             }).ToList();
-            return orders;
         }
 
         public List<OrderProduct> GetOrderProducts(int orderid)
         {
-            List<OrderProduct> products = db.OrderXProduct_GET(orderid).Select(a => new OrderProduct()
+            return db.OrderXProduct_GET(orderid).Select(a => new OrderProduct()
             {
                 Name = a.Name,
                 ProductID = a.ProductID,
@@ -237,7 +236,6 @@ namespace WCF
                 Quantity = a.Quantity,
                 UnitPrice = a.UnitPrice
             }).ToList();
-            return products;
         }
 
         public void UpdateOrderStatus(int orderid, Order.OrderStatus status,string receiptnumber, Guid customerSiteID)
@@ -252,10 +250,10 @@ namespace WCF
                     // The stock leaves the employee's inventory at the first approval only.
                     if (order.Status != (int)Order.OrderStatus.Confirmed)
                     {
-                        foreach (var PName in db.OrderXProduct_GET(order.Id))
+                        foreach (var orderProduct in db.OrderXProduct_GET(order.Id))
                         {
-                            var item = db.EmployeeProduct_GET(PName.ProductID, order.EmployeeID).First();
-                            db.EmployeeProduct_PUT(item.Id, item.Quantity - PName.Quantity);
+                            var item = db.EmployeeProduct_GET(orderProduct.ProductID, order.EmployeeID).First();
+                            db.EmployeeProduct_PUT(item.Id, item.Quantity - orderProduct.Quantity);
                         }
                     }
                 }
@@ -268,14 +266,13 @@ namespace WCF
 
         public List<Order> GetOrderHistory(int orderid)
         {
-            List<Order> history = db.OrderHistory_GET(orderid).Select(a => new Order()
+            return db.OrderHistory_GET(orderid).Select(a => new Order()
             {
                 OrderID = a.OrderID,
                 Status = (Order.OrderStatus)a.Status,
                 InsertedTime = a.CreatedDateTime
 
             }).ToList();
-            return history;
         }
         #endregion
     }
