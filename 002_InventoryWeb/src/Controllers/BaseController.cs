@@ -48,11 +48,11 @@ namespace Inventory.Web.Controllers
                         if (needsLogin) {
                             filterContext.Result = new RedirectResult("/Base/RedirectToLogin");
                         }
-                        else { } // lasten Login Page 
+                        else { } // the login page itself is let through
 
                     }
                 }
-                else { } // lasten PartialViewResult 
+                else { } // a result is already set, as for a PartialViewResult
             }
 
         }
